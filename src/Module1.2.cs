@@ -1,0 +1,1522 @@
+internal class Module1
+{
+	/// <summary>
+	/// Returns 0 whenever vq reports nonzero, whatever kind is. Otherwise it returns 1 when
+	/// eval_c(obj) differs from kind and 0 when they match. So 1 means vq gave 0 and the kind is
+	/// not the expected one.
+	/// </summary>
+	internal static unsafe uint eval_t(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num  = 1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_b3* obj)
+	{
+		// The pointer is reinterpreted as eval_ar with no conversion, so eval_b3 must begin with
+		// the eval_ar layout.
+		Module1.eval_b((eval_ar*)obj);
+	}
+
+	internal static unsafe eval_an* xr(eval_hp* obj)
+	{
+		eval_an* ptr = Module1.eval_lw();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_hp* obj, eval_an* type)
+	{
+		uint result;
+		// Returns 0 only when both calls give 0. The eval_a call on obj runs only when uv gives 0
+		// for the eval_lw() descriptor against type. If uv is nonzero, the result is 1 without
+		// consulting obj.
+		if (Module1.uv((eval_am*)Module1.eval_lw(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_ho* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_cb* obj, eval_b9* other)
+	{
+		// The eval_b9 part sits at byte offset 4 inside eval_cb. The offset is fixed in bytes, so
+		// any change to what precedes it in eval_cb breaks this forward and the comparison in xg.
+		Module1.eval_a((eval_b9*)((nint)obj  + 4), other);
+	}
+
+	/// <summary>
+	/// Returns other, not obj, unlike the neighbouring helpers that hand back their first argument,
+	/// so a caller chaining on the result keeps working on other.
+	/// </summary>
+	internal static unsafe bi* eval_a(bi* obj, bi* other, double value)
+	{
+		Module1.eval_b(obj, other, value);
+		bi* result = other;
+		return result;
+	}
+
+	internal static unsafe eval_kw* xq(eval_b3* obj)
+	{
+		// uw works on the eval_am view, and its result is cast to eval_kw without a check. The
+		// caller must pass an eval_b3 whose uw result really is an eval_kw.
+		eval_kw* ptr = (eval_kw*)Module1.uw((eval_am*)obj);
+		return ptr;
+	}
+
+	internal static unsafe eval_b3* eval_a(eval_b3* obj, eval_kw* other)
+	{
+		// other is reinterpreted as eval_as. obj is returned unchanged so the call can be chained.
+		Module1.eval_a((eval_ar*)obj, (eval_as*)other);
+		return obj;
+	}
+
+	internal static unsafe eval_x xj(eval_cb* obj)
+	{
+		// Reads the 32-bit int at byte offset 8 and casts it to eval_x. A C# enum cast does not
+		// check its range, so any stored int passes through, even one that matches no eval_x
+		// member.
+		eval_x result = (eval_x)(*(int*)((nint)obj  + 8));
+		return result;
+	}
+
+	internal static unsafe eval_hk* eval_a(eval_hk* obj, eval_hk* other)
+	{
+		// eval_a(other) is evaluated first, and its result is passed to the two-argument eval_a on
+		// obj. obj is returned, so the call can be used as an expression or chained. The per-type
+		// overloads below all follow this order.
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_hk* result = obj;
+		return result;
+	}
+
+	/// <summary>
+	/// Same rule as eval_t. The lettered variants from eval_r down to eval_c repeat it line for
+	/// line, so a change to the rule has to be made in each.
+	/// </summary>
+	internal static unsafe uint eval_s(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj)!= kind)
+			{
+				num = 1;
+			}
+			else
+			{
+				num  = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe uint eval_b(eval_h5* obj)
+	{
+		// Reads the 32-bit int at byte offset 24 and reinterprets it as unsigned, so a stored -1
+		// comes back as 4294967295. The offset only holds while eval_h5 keeps this exact layout.
+		uint result = (uint)(*(int*)((nint)obj + 24));
+		return result;
+	}
+
+	internal static unsafe eval_an* xu(eval_hl* obj)
+	{
+		eval_an* ptr = Module1.eval_lp();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_hl* obj, eval_an* type)
+	{
+		uint result;
+		// Same two-step rule as the eval_hp overload, here against eval_lp(), which xu returns.
+		if (Module1.uv((eval_am*)Module1.eval_lp(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_hk* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_kx* eval_b(eval_kx* obj)
+	{
+		// Forwards to eval_b on the eval_f2 view and returns obj itself. The cast assumes eval_kx
+		// starts with the eval_f2 layout.
+		Module1.eval_b((eval_f2*)obj);
+		return obj;
+	}
+
+	/// <summary>
+	/// Both pointers are reinterpreted as eval_f2 and passed together. obj is returned, not other.
+	/// </summary>
+	[System.Runtime.CompilerServices.SpecialName]
+	internal static unsafe eval_kx* eval_b(eval_kx* obj, eval_kx* other)
+	{
+		Module1.eval_b((eval_f2*)obj, (eval_f2*)other);
+		return obj;
+	}
+
+	internal static unsafe eval_kx* eval_a(eval_kx* obj, eval_kx* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_kx* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_r(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* xw(eval_ky* obj)
+	{
+		eval_an* ptr = Module1.eval_li();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_ky* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_li(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}	
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_kx* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_gc* eval_a(eval_gc* obj, eval_gc* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_gc* result = obj;
+		return result;
+	}
+
+	internal static unsafe eval_an* xy(eval_gd* obj)
+	{
+		eval_an* ptr = Module1.eval_lb();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_gd* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_lb(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_gc* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_gm* eval_a(eval_gm* obj, eval_gm* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_gm* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_q(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* ya(eval_gn* obj)
+	{
+		eval_an* ptr = Module1.eval_k4();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_gn* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_k4(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_gm* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_hm* eval_a(eval_hm* obj, eval_hm* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_hm* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_p(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num = 1;
+			}
+			else
+			{
+				num  = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* yc(eval_hn* obj)
+	{
+		eval_an* ptr = Module1.eval_kx();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_hn* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_kx(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_hm* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_j6* eval_c(eval_j6* obj)
+	{
+		Module1.eval_b((eval_f2*)obj);
+		return obj;
+	}
+
+	internal static unsafe eval_j6* eval_a(eval_j6* obj, eval_j6* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_j6* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_o(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* ye(eval_j7* obj)
+	{
+		eval_an* ptr = Module1.eval_kq();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_j7* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_kq(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_b(eval_j6* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_j8* eval_c(eval_j8* obj)
+	{
+		Module1.eval_b((eval_f2*)obj);
+		return obj;
+	}
+
+	internal static unsafe eval_j8* eval_a(eval_j8* obj, eval_j8* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_j8* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_n(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num  = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* yg(eval_j9* obj)
+	{
+		eval_an* ptr = Module1.eval_kj();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_j9* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_kj(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_b(eval_j8* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_g2* eval_a(eval_g2* obj, eval_g2* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_g2* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_m(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* yi(eval_g3* obj)
+	{
+		eval_an* ptr = Module1.eval_kc();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_g3* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_kc(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)	
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_g2* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_g0* eval_a(eval_g0* obj, eval_g0* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_g0* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_l(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj)!= kind)
+			{
+				num = 1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* yk(eval_g1* obj)
+	{
+		eval_an* ptr = Module1.eval_j5();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_g1* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_j5(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_g0* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_cq* eval_a(eval_cq* obj)
+	{
+		// Forwards obj as eval_cb and returns the same pointer, so eval_cq must start with the
+		// eval_cb layout.
+		Module1.eval_a((eval_cb*)obj);
+		return obj;
+	}
+
+	internal static unsafe eval_g4* eval_a(eval_g4* obj, eval_g4* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_g4* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_k(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_b(eval_j0* obj)
+	{
+		Module1.eval_a(obj);
+	}
+
+	internal static unsafe eval_an* ym(eval_g5* obj)
+	{
+		eval_an* ptr = Module1.eval_jy();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_g5* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_jy(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_g4* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_ge* eval_a(eval_ge* obj, eval_ge* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_ge* result = obj;
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_b2* obj)
+	{
+		Module1.eval_a((eval_b1*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_ld* obj)
+	{
+		Module1.eval_a((eval_ih*)obj);
+	}
+
+	internal static unsafe eval_an* yo(eval_gf* obj)
+	{
+		eval_an* ptr = Module1.eval_jr();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_gf* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_jr(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_ge* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_lh* eval_b(eval_lh* obj)
+	{
+		Module1.eval_b((eval_f2*)obj);
+		return obj;
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	internal static unsafe eval_lh* eval_b(eval_lh* obj, eval_lh* other)
+	{
+		Module1.eval_b((eval_f2*)obj, (eval_f2*)other);
+		return obj; 
+	}
+
+	internal static unsafe eval_lh* eval_a(eval_lh* obj, eval_lh* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_lh* result = obj;
+		return result;
+	}
+
+	internal static unsafe eval_an* yq(eval_li* obj)
+	{
+		eval_an* ptr = Module1.eval_jk();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_li* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_jk(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_lh* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_gu* eval_a(eval_gu* obj, eval_gu* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_gu* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_j(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_fv* eval_a(eval_fv* obj, eval_fw* other)
+	{
+		Module1.eval_a((eval_cl*)obj, (eval_h2*)other); 
+		return obj;
+	}
+
+	internal static unsafe eval_jw* eval_a(eval_jw* obj, eval_jx* other)
+	{
+		// eval_jw reaches eval_a on eval_ar through eval_fv, eval_cl and eval_cd. Each hop is a
+		// plain pointer cast with no adjustment, so these layouts must nest in that order from the
+		// first byte.
+		Module1.eval_a((eval_fv*)obj, (eval_fw*)other);
+		return obj;
+	}
+
+	internal static unsafe bk* eval_b(iy* obj)
+	{
+		// iy is passed on as bn and then as bj to ve. The returned bk pointer is whatever ve
+		// yields, with no check here.
+		bk* ptr = Module1.eval_a((bn*)obj);
+		return ptr;
+	}
+
+	internal static unsafe void eval_a(eval_jx* obj)
+	{
+		// eval_jx reaches eval_b on eval_as through eval_fw, eval_h2 and eval_ce. Each hop
+		// reinterprets the same address, so all these types must start with the eval_as layout.
+		Module1.eval_a((eval_fw*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_ci* obj)
+	{
+		Module1.eval_b((eval_bw*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_fw* obj)
+	{
+		Module1.eval_a((eval_h2*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_h2* obj)
+	{
+		Module1.eval_a((eval_ce*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_ce* obj)
+	{
+		Module1.eval_b((eval_as*)obj);
+	}
+
+	internal static unsafe eval_an* yt(eval_gv* obj)
+	{
+		eval_an* ptr = Module1.eval_jd();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_gv* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_jd(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_gu* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_ci* eval_a(eval_ci* obj, eval_ln* other)
+	{
+		// other is reinterpreted as eval_bx and obj as eval_bw. obj is returned for chaining.
+		Module1.eval_a((eval_bw*)obj, (eval_bx*)other);
+		return obj;
+	}
+
+	internal static unsafe bk* eval_a(bn* obj)
+	{
+		bk* ptr = Module1.ve((bj*)obj);
+		return ptr;
+	}
+
+	internal static unsafe eval_cl* eval_a(eval_cl* obj, eval_h2* other)
+	{
+		Module1.eval_a((eval_cd*)obj, (eval_ce*)other);
+		return obj;
+	}
+
+	internal static unsafe eval_cd* eval_a(eval_cd* obj, eval_ce* other)
+	{
+		Module1.eval_a((eval_ar*)obj, (eval_as*)other);
+		return obj;
+	}
+
+	internal static unsafe eval_f6* eval_a(eval_f6* obj, eval_f6* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_f6* result = obj;
+		return result;
+	}
+
+	internal static unsafe eval_fr* eval_a(eval_fr* obj)
+	{
+		// Forwards obj as eval_cb and returns the same pointer, so eval_fr must start with the
+		// eval_cb layout.
+		Module1.eval_a((eval_cb*)obj);
+		return obj;
+	}
+
+	internal static unsafe eval_fr* eval_a(eval_fr* obj, eval_fr* other)
+	{
+		// Unlike the eval_am overloads, other is forwarded directly as eval_cb without first
+		// passing through the one-argument eval_a.
+		Module1.eval_a((eval_cb*)obj, (eval_cb*)other);
+		eval_fr* result = obj;
+		return result;
+	}
+
+	internal static unsafe eval_an* yv(eval_f7* obj)
+	{
+		eval_an* ptr = Module1.eval_i6();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_f7* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_i6(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_f6* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_gs* eval_a(eval_gs* obj, eval_gs* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_gs* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_i(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num = 1;
+			}
+			else
+			{
+				num  = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* yx(eval_gt* obj)
+	{
+		eval_an* ptr = Module1.eval_iz();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_gt* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_iz(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_gs* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_ha* eval_a(eval_ha* obj, eval_ha* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_ha* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_h(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj)!= kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_lp* obj)
+	{
+		Module1.eval_a((eval_lq*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_lq* obj)
+	{
+		Module1.eval_b((eval_i4*)obj);
+	}
+
+	internal static unsafe eval_an* yz(eval_hb* obj)
+	{
+		eval_an* ptr = Module1.eval_is();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_hb* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_is(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_ha* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_g8* eval_a(eval_g8* obj, eval_g8* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_g8* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_g(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj)!= kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* zb(eval_g9* obj)
+	{
+		eval_an* ptr = Module1.eval_il();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_g9* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_il(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_g8* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_hs* eval_a(eval_hs* obj, eval_hs* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_hs* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_f(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+		  {
+				num = 1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_b(eval_lt* obj)
+	{
+		Module1.eval_a(obj);
+	}
+
+	internal static unsafe void eval_b(eval_lu* obj)
+	{
+		Module1.eval_a(obj);
+	}
+
+	internal static unsafe void eval_b(eval_lv* obj)
+	{
+		Module1.eval_a(obj);
+	}
+
+	internal static unsafe void eval_a(eval_lx* obj)
+	{
+		Module1.eval_a((eval_ly*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_lw* obj)
+	{
+		Module1.eval_b((eval_ar*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_l2* obj)
+	{
+		Module1.eval_b((eval_iv*)obj);
+	}
+
+	internal static unsafe eval_an* zd(eval_ht* obj)
+	{
+		eval_an* ptr = Module1.eval_ie();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_ht* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_ie(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_hs* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe uint vg(eval_b9* obj, eval_b9* other)
+	{
+		// The result is xf's unchanged. xg treats any nonzero value as a match.
+		uint result = Module1.xf(obj, other);
+		return result;
+	}
+
+	internal static unsafe uint xg(eval_cb* obj, eval_cb* other)
+	{
+		uint result;
+		// Returns 1 only when uv gives nonzero for the two objects and the eval_b9 parts at offset
+		// 4 also compare nonzero. When uv gives 0, the second comparison is skipped and the result
+		// is 0.
+		if (Module1.uv((eval_am*)obj, (eval_am*)other) != 0 && Module1.vg((eval_b9*)((nint)obj+ 4), (eval_b9*)((nint)other+ 4)) != 0U)
+		{
+			result = 1U;
+		}
+		else
+		{
+			result = 0U;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_l3* eval_b(eval_l3* obj)
+	{
+		Module1.eval_b((eval_f2*)obj);
+		return obj;
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	internal static unsafe eval_l3* eval_b(eval_l3* obj, eval_l3* other)
+	{
+		Module1.eval_b((eval_f2*)obj, (eval_f2*)other);
+		return obj;
+	}
+
+	internal static unsafe eval_l3* eval_a(eval_l3* obj, eval_l3* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_l3* result = obj;
+		return result;
+	}
+
+	internal static unsafe eval_an* zf(eval_l4* obj)
+	{
+		eval_an* ptr = Module1.eval_h7();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_l4* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_h7(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_l3* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_gw* eval_a(eval_gw* obj, eval_gw* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_gw* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_e(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* zh(eval_gx* obj)
+	{
+		eval_an* ptr = Module1.eval_h0();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_gx* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_h0(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_gw* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_gi* eval_a(eval_gi* obj, eval_gi* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_gi* result = obj;
+		return result;
+	}
+
+	internal static unsafe eval_kl* eval_a(eval_kl* obj, eval_ku* other)
+	{
+		// other is reinterpreted as eval_as and obj is returned, the same pattern as the eval_b3
+		// and eval_kw pair.
+		Module1.eval_a((eval_ar*)obj, (eval_as*)other);
+		return obj;
+	}
+
+	internal static unsafe eval_ku* eval_a(eval_kl* obj)
+	{
+		// Mirrors xq: uw's result is cast to eval_ku unchecked, so the stored object must really
+		// be an eval_ku.
+		eval_ku* ptr = (eval_ku*)Module1.uw((eval_am*)obj);
+		return ptr;
+	}
+
+	internal static unsafe void eval_a(eval_ku* obj, int index, bk* item)
+	{
+		// Forwards to the eval_km at byte offset 8 inside eval_ku. index and item pass through
+		// unchecked here, so any range rule on index belongs to eval_km.
+		Module1.eval_a((eval_km*)((nint)obj  + 8), index, item);
+	}
+
+	internal static unsafe void zi(eval_kl* obj)
+	{
+		Module1.eval_b((eval_ar*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_kn* obj)
+	{
+		Module1.eval_a((eval_h9*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_ko* obj)
+	{
+		Module1.eval_b((eval_ar*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_kp* obj)
+	{
+		Module1.eval_b((eval_ar*)obj);
+	}
+
+	internal static unsafe void eval_b(eval_kq* obj)
+	{
+		Module1.eval_b((eval_ar*)obj);
+	}
+
+	internal static unsafe eval_an* zl(eval_gj* obj)
+	{
+		eval_an* ptr = Module1.eval_ht();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_gj* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_ht(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_gi* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_gk* eval_a(eval_gk* obj, eval_gk* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_gk* result = obj;
+		return result;
+	}
+
+	internal static unsafe uint eval_d(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num = 1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe eval_an* zn(eval_gl* obj)
+	{
+		eval_an* ptr = Module1.eval_hm();
+		return ptr;
+	}
+
+	internal static unsafe uint eval_a(eval_gl* obj, eval_an* type)
+	{
+		uint result;
+		if (Module1.uv((eval_am*)Module1.eval_hm(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			result = 1U;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_gk* obj)
+	{
+		Module1.eval_a((eval_f2*)obj);
+	}
+
+	internal static unsafe eval_he* eval_a(eval_he* obj, eval_he* other)
+	{
+		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		eval_he* result = obj;
+		return result;
+	}
+
+	/// <summary>
+	/// This two-argument eval_c is a separate overload from the one-argument eval_c(obj) it calls,
+	/// whose result is compared with kind.
+	/// </summary>
+	internal static unsafe uint eval_c(eval_cb* obj, eval_w kind)
+	{
+		uint result;
+		if (Module1.vq(obj) != 0U)
+		{
+			result = 0U;
+		}
+		else
+		{
+			int num;
+			if (Module1.eval_c(obj) != kind)
+			{
+				num =  1;
+			}
+			else
+			{
+				num = 0;
+			}
+			result = (uint)num;
+		}
+		return result;
+	}
+
+	internal static unsafe void eval_a(eval_l8* obj)
+	{
+		Module1.eval_b((eval_ar*)obj);
+	}
+
+	internal static unsafe void eval_a(eval_l9* obj)
+	{
+		Module1.eval_b((eval_ar*)obj);
+	}
+}

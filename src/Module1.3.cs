@@ -1,0 +1,1415 @@
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+
+internal unsafe partial class Module1
+{
+    /// <summary>
+    /// A_0 is not used. The result comes from eval_hf() alone, so every argument yields the same
+    /// pointer.
+    /// </summary>
+    internal static eval_an* zp(eval_hf* A_0)
+    {
+        eval_an* result2 = eval_hf();
+        return result2;
+    }
+
+    /// <summary>
+    /// Returns 1 if either test is nonzero. The || stops after the first test when it is nonzero,
+    /// so A_0 is then never passed to eval_a.
+    /// </summary>
+    internal static uint eval_a(eval_hf* A_0, eval_an* A_1)
+    {
+        uint result = 0u;
+        if (uv((eval_am*)eval_hf(), (eval_am*)A_1) != 0 || eval_a((eval_al*)A_0, A_1) != 0)
+        {
+            result = 1u;
+        }
+
+        uint result2 = result;
+        return result2;
+    }
+
+    internal static void eval_a(eval_he* A_0)
+    {
+        eval_a((eval_f2*)A_0);
+    }
+
+    internal static eval_hc* eval_a(eval_hc* A_0, eval_hc* A_1)
+    {
+        // C# evaluates the arguments left to right, so the cast of A_0 happens before eval_a runs
+        // on A_1. A_0 is returned so calls can be chained.
+        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        return A_0;
+    }
+
+    /// <summary>
+    /// The result is 0 whenever vq(A_0) is nonzero. Otherwise it is 1 exactly when eval_c(A_0)
+    /// differs from A_1, and 0 when they match.
+    /// </summary>
+    internal static uint eval_b(eval_cb* A_0, eval_w A_1)
+    {
+        uint result = 0u;
+        if (vq(A_0) == 0)
+        {
+            int num;
+            if (eval_c(A_0) != A_1)
+            {
+                num = 1;
+            }
+            else
+            {
+                num = 0;
+            }
+
+            result = (uint)num;
+        }
+
+        uint result2 = result;
+        return result2;
+    }
+
+    /// <summary>
+    /// A_0 is not used here either. The result comes from eval_g8() alone.
+    /// </summary>
+    internal static eval_an* zr(eval_hd* A_0)
+    {
+        eval_an* result2 = eval_g8();
+        return result2;
+    }
+
+    internal static uint eval_a(eval_hd* A_0, eval_an* A_1)
+    {
+        uint result = 0u;
+        if (uv((eval_am*)eval_g8(), (eval_am*)A_1) != 0 || eval_a((eval_al*)A_0, A_1) != 0)
+        {
+            result = 1u;
+        }
+
+        uint result2 = result;
+        return result2;
+    }
+
+    internal static void eval_a(eval_hc* A_0)
+    {
+        eval_a((eval_f2*)A_0);
+    }
+
+    internal static eval_fd* eval_b(eval_fd* A_0)
+    {
+        eval_a((eval_ar*)A_0);
+        return A_0;
+    }
+
+    internal static eval_fd* eval_b(eval_fd* A_0, eval_mq* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_as*)A_1);
+        return A_0;
+    }
+
+    internal static eval_fd* eval_a(eval_fd* A_0, eval_fd* A_1)
+    {
+        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        return A_0;
+    }
+
+    internal static eval_fd* eval_a(eval_fd* A_0, eval_mq* A_1)
+    {
+        eval_a((eval_am*)A_0, (eval_al*)A_1);
+        return A_0;
+    }
+
+    /// <summary>
+    /// The pointer from uw is cast to eval_mq* without any type check. The other single-argument
+    /// accessors that call uw follow the same pattern.
+    /// </summary>
+    internal static eval_mq* eval_a(eval_fd* A_0)
+    {
+        eval_mq* result2 = (eval_mq*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static eval_fe* eval_a(eval_fe* A_0, eval_ff* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_as*)A_1);
+        return A_0;
+    }
+
+    internal static eval_fg* eval_b(eval_fg* A_0)
+    {
+        eval_fg* result2 = A_0->fg;
+        return result2;
+    }
+
+    /// <summary>
+    /// Collapses the pointer test to 1 or 0 so the result can be used as a flag.
+    /// </summary>
+    internal static uint eval_b(eval_e8* A_0)
+    {
+        int num;
+        if (eval_b(A_0->e8) != null)
+        {
+            num = 1;
+        }
+        else
+        {
+            num = 0;
+        }
+
+        uint result = (uint)num;
+        return result;
+    }
+
+    internal static void zs(eval_fd* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    internal static eval_kq* eval_a(eval_kq* A_0)
+    {
+        eval_a((eval_ar*)A_0);
+        return A_0;
+    }
+
+    internal static eval_kq* eval_b(eval_kq* A_0, eval_mr* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_as*)A_1);
+        return A_0;
+    }
+
+    internal static eval_kq* eval_a(eval_kq* A_0, eval_mr* A_1)
+    {
+        eval_a((eval_am*)A_0, (eval_al*)A_1);
+        return A_0;
+    }
+
+    internal static eval_mr* zt(eval_kq* A_0)
+    {
+        eval_mr* result2 = (eval_mr*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void eval_b(eval_ms* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static double* eval_b(eval_ms* A_0, int A_1)
+    {
+        double* result2 = eval_a(A_0, A_1);
+        return result2;
+    }
+
+    internal static double* zu(eval_ms* A_0, int A_1)
+    {
+        double* result2 = zv(A_0, A_1);
+        return result2;
+    }
+
+    /// <summary>
+    /// Returns the address of element A_1 in the double buffer ww after a bounds test. The lower
+    /// bound is the int stored at the very start of the struct, the upper bound is lw, and both are
+    /// inclusive.
+    /// </summary>
+    internal static double* eval_a(eval_ms* A_0, int A_1)
+    {
+        // With a lower bound of 1 and lw of 4, indices 1 through 4 pass, while 0 or 5 reach
+        // eval_h(0). Control reaches the address computation below only if eval_h returns.
+        if (A_1 < *(int*)A_0 || A_1 > A_0->lw)
+        {
+            eval_h(0);
+        }
+
+        // The offset is A_1 itself, not A_1 minus the lower bound. For example, A_1 = 3 gives ww
+        // plus 3 doubles, which is 24 bytes past ww.
+        double* result2 = A_0->ww + A_1;
+        return result2;
+    }
+
+    /// <summary>
+    /// This has the same test and arithmetic as eval_a(eval_ms*, int), so keep the two in step when
+    /// either changes.
+    /// </summary>
+    internal static double* zv(eval_ms* A_0, int A_1)
+    {
+        if (A_1 < *(int*)A_0 || A_1 > A_0->lw)
+        {
+            eval_h(0);
+        }
+
+        double* result2 = A_0->ww + A_1;
+        return result2;
+    }
+
+    /// <summary>
+    /// The fh field is reinterpreted as eval_ms, so its first int and its lw and ww members supply
+    /// the bounds and the buffer for the access.
+    /// </summary>
+    internal static void eval_a(eval_mr* A_0, int A_1, double* A_2)
+    {
+        // Passes the address of fh, not a copy, so the third argument acts on storage inside A_0.
+        eval_a((eval_ms*)(&A_0->fh), A_1, A_2);
+    }
+
+    internal static double* eval_a(eval_mr* A_0, int A_1)
+    {
+        double* result2 = eval_b((eval_ms*)(&A_0->fh), A_1);
+        return result2;
+    }
+
+    internal static void eval_c(eval_mt* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    /// <summary>
+    /// Any nonzero vw, including a negative one, gives 1.
+    /// </summary>
+    internal static uint eval_b(eval_mu* A_0)
+    {
+        int num;
+        if (A_0->vw != 0)
+        {
+            num = 1;
+        }
+        else
+        {
+            num = 0;
+        }
+
+        uint result = (uint)num;
+        return result;
+    }
+
+    internal static eval_cb* eval_b(eval_iz* A_0, int A_1)
+    {
+        eval_cb* result2 = acf(A_0, A_1);
+        return result2;
+    }
+
+    internal static eval_mv* eval_a(eval_mv* A_0, eval_mw* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_as*)A_1);
+        return A_0;
+    }
+
+    internal static eval_mx* eval_a(eval_mx* A_0, eval_my* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_as*)A_1);
+        return A_0;
+    }
+
+    internal static eval_my* eval_a(eval_mx* A_0)
+    {
+        eval_my* result2 = (eval_my*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static eval_mz* eval_a(eval_la* A_0)
+    {
+        eval_mz* result2 = (eval_mz*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static eval_lb* eval_a(eval_lb* A_0, eval_m0* A_1)
+    {
+        eval_a((eval_b1*)A_0, (eval_lg*)A_1);
+        return A_0;
+    }
+
+    internal static eval_m0* eval_a(eval_lb* A_0)
+    {
+        eval_m0* result2 = (eval_m0*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static eval_k9* eval_a(eval_k9* A_0, eval_lf* A_1)
+    {
+        eval_a((eval_b1*)A_0, (eval_lg*)A_1);
+        return A_0;
+    }
+
+    internal static double eval_a(eval_h8* A_0)
+    {
+        double num = A_0->ib;
+        return num;
+    }
+
+    /// <summary>
+    /// No conversion or check takes place here. The same address is simply read as a bn*.
+    /// </summary>
+    internal static bn* eval_a(iy* A_0)
+    {
+        bn* result2 = (bn*)A_0;
+        return result2;
+    }
+
+    internal static eval_m1* eval_a(eval_m1* A_0, eval_m2* A_1)
+    {
+        eval_a((eval_cf*)A_0, (eval_cg*)A_1);
+        return A_0;
+    }
+
+    internal static eval_fv* eval_a(eval_fv* A_0)
+    {
+        eval_a((eval_cl*)A_0);
+        return A_0;
+    }
+
+    internal static eval_jw* ww(eval_jw* A_0)
+    {
+        eval_a((eval_fv*)A_0);
+        return A_0;
+    }
+
+    internal static eval_jw* eval_a(eval_jw* A_0, eval_jw* A_1)
+    {
+        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        return A_0;
+    }
+
+    internal static eval_h9* eval_a(eval_h9* A_0, eval_ia* A_1)
+    {
+        eval_a((eval_cm*)A_0, (eval_im*)A_1);
+        return A_0;
+    }
+
+    internal static void eval_b(eval_km* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_b(eval_m4* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_b(eval_co* A_0)
+    {
+        eval_b((eval_cn*)A_0);
+    }
+
+    internal static void eval_c(eval_m6* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static eval_m6* eval_b(eval_m6* A_0)
+    {
+        abm((eval_bq*)A_0);
+        return A_0;
+    }
+
+    internal static eval_kt* zk(eval_kn* A_0)
+    {
+        eval_kt* result2 = (eval_kt*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    /// <summary>
+    /// This has the same body as eval_b(eval_cb*, eval_w), so the two overloads give identical
+    /// results for identical arguments.
+    /// </summary>
+    internal static uint eval_a(eval_cb* A_0, eval_w A_1)
+    {
+        uint result = 0u;
+        if (vq(A_0) == 0)
+        {
+            int num;
+            if (eval_c(A_0) != A_1)
+            {
+                num = 1;
+            }
+            else
+            {
+                num = 0;
+            }
+
+            result = (uint)num;
+        }
+
+        uint result2 = result;
+        return result2;
+    }
+
+    /// <summary>
+    /// SpecialName marks this as a special-name member, the way compilers mark operator methods.
+    /// Keep the attribute if the method is moved or renamed.
+    /// </summary>
+    [SpecialName]
+    internal static eval_nc* eval_a(eval_nc* A_0, eval_nc* A_1)
+    {
+        eval_b((eval_co*)A_0, (eval_co*)A_1);
+        return A_0;
+    }
+
+    internal static void eval_a(eval_nc* A_0)
+    {
+        eval_b((eval_co*)A_0);
+    }
+
+    internal static eval_ne* eval_a(eval_ne* A_0, eval_be* A_1, eval_bf* A_2)
+    {
+        eval_a((eval_bd*)A_0, A_1, A_2);
+        return A_0;
+    }
+
+    internal static void eval_b(eval_nf* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    [SpecialName]
+    internal static eval_nh* eval_a(eval_nh* A_0, eval_nh* A_1)
+    {
+        eval_a((eval_nc*)A_0, (eval_nc*)A_1);
+        return A_0;
+    }
+
+    internal static eval_ib* eval_a(eval_ib* A_0, eval_il* A_1)
+    {
+        eval_a((eval_h9*)A_0, (eval_ia*)A_1);
+        return A_0;
+    }
+
+    internal static eval_il* vw(eval_ib* A_0)
+    {
+        eval_il* result2 = (eval_il*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static eval_nk* eval_b(eval_nk* A_0)
+    {
+        eval_c((eval_am*)A_0);
+        return A_0;
+    }
+
+    [SpecialName]
+    internal static eval_nk* eval_a(eval_nk* A_0, eval_nk* A_1)
+    {
+        eval_a((eval_am*)A_0, (eval_am*)A_1);
+        return A_0;
+    }
+
+    internal static eval_nl* eval_b(eval_nl* A_0)
+    {
+        eval_b((eval_nk*)A_0);
+        return A_0;
+    }
+
+    [SpecialName]
+    internal static eval_nl* eval_a(eval_nl* A_0, eval_nl* A_1)
+    {
+        eval_a((eval_nk*)A_0, (eval_nk*)A_1);
+        return A_0;
+    }
+
+    internal static void eval_a(eval_nk* A_0)
+    {
+        eval_d((eval_am*)A_0);
+    }
+
+    internal static eval_nm* eval_b(eval_nm* A_0)
+    {
+        eval_b((eval_nl*)A_0);
+        return A_0;
+    }
+
+    [SpecialName]
+    internal static eval_nm* eval_b(eval_nm* A_0, eval_nm* A_1)
+    {
+        eval_a((eval_nl*)A_0, (eval_nl*)A_1);
+        return A_0;
+    }
+
+    internal static eval_nm* eval_a(eval_nm* A_0, eval_nm* A_1)
+    {
+        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        return A_0;
+    }
+
+    internal static eval_nn* eval_a(eval_nm* A_0)
+    {
+        eval_nn* result2 = (eval_nn*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void eval_a(eval_nl* A_0)
+    {
+        eval_a((eval_nk*)A_0);
+    }
+
+    internal static eval_no* eval_b(eval_no* A_0)
+    {
+        eval_c((eval_am*)A_0);
+        return A_0;
+    }
+
+    internal static eval_nq* eval_b(eval_nq* A_0)
+    {
+        eval_b((eval_no*)A_0);
+        return A_0;
+    }
+
+    internal static eval_nq* eval_a(eval_nq* A_0, eval_nq* A_1)
+    {
+        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        return A_0;
+    }
+
+    internal static eval_nr* eval_a(eval_nq* A_0)
+    {
+        eval_nr* result2 = (eval_nr*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void eval_a(eval_no* A_0)
+    {
+        eval_d((eval_am*)A_0);
+    }
+
+    /// <summary>
+    /// Fills the caller-supplied A_1 from the fg field of A_0 and returns A_1, so the caller owns
+    /// the result storage.
+    /// </summary>
+    internal static eval_e8* eval_a(eval_mq* A_0, eval_e8* A_1)
+    {
+        eval_a(A_1, &A_0->fg);
+        return A_1;
+    }
+
+    internal static eval_fh* eval_a(eval_fh* A_0, eval_io* A_1)
+    {
+        eval_a((eval_fe*)A_0, (eval_ff*)A_1);
+        return A_0;
+    }
+
+    internal static eval_ns* eval_b(eval_ns* A_0)
+    {
+        eval_b((eval_fe*)A_0);
+        return A_0;
+    }
+
+    internal static eval_ns* eval_a(eval_ns* A_0, eval_ns* A_1)
+    {
+        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        return A_0;
+    }
+
+    internal static eval_nt* eval_a(eval_ns* A_0)
+    {
+        eval_nt* result2 = (eval_nt*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static eval_nu* eval_b(eval_nu* A_0)
+    {
+        eval_a((eval_ar*)A_0);
+        return A_0;
+    }
+
+    internal static eval_nu* eval_a(eval_nu* A_0, eval_nv* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_as*)A_1);
+        return A_0;
+    }
+
+    internal static void eval_a(eval_nu* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    internal static eval_nx* eval_a(eval_nw* A_0)
+    {
+        eval_nx* result2 = (eval_nx*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static eval_nz* eval_a(eval_ny* A_0)
+    {
+        eval_nz* result2 = (eval_nz*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void aaa(eval_nm* A_0)
+    {
+        eval_a((eval_nl*)A_0);
+    }
+
+    /// <summary>
+    /// A_3 goes through that reinterpreting cast before the call, and A_0 is returned so calls can
+    /// be chained.
+    /// </summary>
+    internal static bk* eval_a(bk* A_0, double A_1, double A_2, iy* A_3)
+    {
+        eval_a(A_0, A_1, A_2, eval_a(A_3));
+        return A_0;
+    }
+
+    internal static eval_n1* eval_a(eval_n1* A_0, eval_n2* A_1)
+    {
+        eval_b((eval_b4*)A_0, (eval_ec*)A_1);
+        return A_0;
+    }
+
+    internal static eval_n2* eval_a(eval_n1* A_0)
+    {
+        eval_n2* result2 = (eval_n2*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    /// <summary>
+    /// The first int of the struct is reinterpreted as unsigned without a range check, so -1
+    /// becomes 4294967295.
+    /// </summary>
+    internal static uint eval_c(eval_n3* A_0)
+    {
+        uint num = (uint)(*(int*)A_0);
+        return num;
+    }
+
+    [SpecialName]
+    internal static eval_n4* eval_a(eval_n4* A_0, eval_n4* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_ar*)A_1);
+        return A_0;
+    }
+
+    internal static void eval_a(eval_n4* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    [SpecialName]
+    internal static eval_n7* eval_a(eval_n7* A_0, eval_n7* A_1)
+    {
+        eval_a((eval_n4*)A_0, (eval_n4*)A_1);
+        return A_0;
+    }
+
+    internal static eval_n8* eval_a(eval_n7* A_0)
+    {
+        eval_n8* result2 = (eval_n8*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void eval_a(eval_m3* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    internal static void eval_a(eval_n9* A_0)
+    {
+        eval_a((eval_m3*)A_0);
+    }
+
+    internal static void eval_a(eval_oa* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    internal static uint eval_a(eval_ob* A_0, eval_mf A_1)
+    {
+        uint num = eval_a(A_0->o5, A_1);
+        return num;
+    }
+
+    internal static void aai(eval_n7* A_0)
+    {
+        eval_a((eval_n4*)A_0);
+    }
+
+    /// <summary>
+    /// Returns the field's address, not a copy, so writes through it change A_0 itself.
+    /// </summary>
+    internal static int* eval_b(eval_n8* A_0)
+    {
+        return &A_0->o0;
+    }
+
+    /// <summary>
+    /// As with o0 above, this returns the address of o1 inside A_0.
+    /// </summary>
+    internal static int* eval_a(eval_n8* A_0)
+    {
+        return &A_0->o1;
+    }
+
+    internal static eval_oc* eval_a(eval_oc* A_0, eval_od* A_1)
+    {
+        eval_a((eval_bw*)A_0, (eval_bx*)A_1);
+        return A_0;
+    }
+
+    internal static eval_oe* eval_a(eval_oe* A_0, eval_of* A_1)
+    {
+        eval_a((eval_oc*)A_0, (eval_od*)A_1);
+        return A_0;
+    }
+
+    internal static void eval_a(eval_oc* A_0)
+    {
+        eval_b((eval_bw*)A_0);
+    }
+
+    internal static eval_og* eval_a(eval_og* A_0, eval_oh* A_1)
+    {
+        eval_a((eval_oc*)A_0, (eval_od*)A_1);
+        return A_0;
+    }
+
+    internal static eval_oi* eval_a(eval_oi* A_0, eval_oj* A_1)
+    {
+        eval_a((eval_oc*)A_0, (eval_od*)A_1);
+        return A_0;
+    }
+
+    internal static void eval_b(eval_ok* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_b(eval_ol* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_b(eval_on* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_b(eval_oo* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_b(eval_op* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_a(eval_os* A_0)
+    {
+        eval_a((eval_oq*)A_0);
+    }
+
+    internal static void eval_a(eval_ot* A_0)
+    {
+        eval_a((eval_oq*)A_0);
+    }
+
+    internal static void eval_a(eval_ou* A_0)
+    {
+        eval_a((eval_oq*)A_0);
+    }
+
+    internal static eval_f2* eval_a(eval_f2* A_0, eval_f3* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_as*)A_1);
+        return A_0;
+    }
+
+    internal static eval_f2* eval_a(eval_f2* A_0, eval_f2* A_1)
+    {
+        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        return A_0;
+    }
+
+    internal static eval_f3* vm(eval_f2* A_0)
+    {
+        eval_f3* result2 = (eval_f3*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void eval_b(eval_ow* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_b(eval_ox* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static eval_oy* eval_a(eval_oy* A_0, eval_oz* A_1)
+    {
+        eval_a((eval_ar*)A_0, (eval_as*)A_1);
+        return A_0;
+    }
+
+    internal static eval_o0* eval_a(eval_o0* A_0, eval_o1* A_1)
+    {
+        eval_a((eval_oy*)A_0, (eval_oz*)A_1);
+        return A_0;
+    }
+
+    internal static eval_o1* eval_a(eval_o0* A_0)
+    {
+        eval_o1* result2 = (eval_o1*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void eval_a(eval_oy* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    internal static void eval_b(eval_o3* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static void eval_b(eval_o4* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    internal static eval_o6* eval_a(eval_o5* A_0)
+    {
+        eval_o6* result2 = (eval_o6*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void eval_b(eval_o7* A_0)
+    {
+        eval_a(A_0);
+    }
+
+    /// <summary>
+    /// Any nonzero fg gives 1, and zero gives 0.
+    /// </summary>
+    internal static uint eval_b(eval_o8* A_0)
+    {
+        int num;
+        if (A_0->fg != 0)
+        {
+            num = 1;
+        }
+        else
+        {
+            num = 0;
+        }
+
+        uint result = (uint)num;
+        return result;
+    }
+
+    /// <summary>
+    /// The size goes to aan unchanged, including zero. Every one-argument uint helper from eval_a
+    /// through eval_ac in this class has this same body.
+    /// </summary>
+    internal static void* eval_ac(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_ab(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static eval_o9* eval_a(eval_o9* A_0, eval_pa* A_1)
+    {
+        eval_a((eval_oc*)A_0, (eval_od*)A_1);
+        return A_0;
+    }
+
+    internal static eval_pc* eval_a(eval_pb* A_0)
+    {
+        eval_pc* result2 = (eval_pc*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static eval_pd* eval_b(eval_pd* A_0)
+    {
+        eval_b((eval_nu*)A_0);
+        return A_0;
+    }
+
+    internal static eval_pe* eval_a(eval_pd* A_0)
+    {
+        eval_pe* result2 = (eval_pe*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void* eval_aa(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_z(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_y(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_x(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_w(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_v(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_u(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_t(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_s(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_r(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_q(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_p(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_o(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_n(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_m(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_l(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_k(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_j(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_i(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_h(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_g(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_f(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_e(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_d(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void* eval_c(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static eval_j9* eval_a(eval_j8* A_0)
+    {
+        eval_j9* result2 = (eval_j9*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void* eval_b(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static eval_j7* eval_a(eval_j6* A_0)
+    {
+        eval_j7* result2 = (eval_j7*)uw((eval_am*)A_0);
+        return result2;
+    }
+
+    internal static void* eval_a(uint A_0)
+    {
+        void* result2 = aan(A_0);
+        return result2;
+    }
+
+    internal static void eval_g2()
+    {
+        awo = d(2d);
+    }
+
+    internal static void aab(eval_nq* A_0)
+    {
+        eval_a((eval_no*)A_0);
+    }
+
+    internal static void aac(eval_ns* A_0)
+    {
+        eval_a((eval_fe*)A_0);
+    }
+
+    internal static void eval_b(eval_a4* A_0)
+    {
+        eval_b((eval_a3*)A_0);
+    }
+
+    internal static void eval_b(eval_br* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    internal static void eval_b(eval_a1* A_0)
+    {
+        eval_b((eval_az*)A_0);
+    }
+
+    internal static void zx(eval_mx* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    internal static void eval_a(eval_ph* A_0)
+    {
+        eval_a((eval_pg*)A_0);
+    }
+
+    internal static void eval_a(eval_mv* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    internal static void eval_a(eval_aw* A_0)
+    {
+        eval_a((eval_au*)A_0);
+    }
+
+    internal static void aaf(eval_ny* A_0)
+    {
+        aaa((eval_nm*)A_0);
+    }
+
+    internal static void eval_a(eval_fx* A_0)
+    {
+        eval_a((eval_fe*)A_0);
+    }
+
+    internal static void zy(eval_la* A_0)
+    {
+        eval_a((eval_b2*)A_0);
+    }
+
+    internal static void eval_a(eval_ni* A_0)
+    {
+        eval_b((eval_ar*)A_0);
+    }
+
+    /// <summary>
+    /// Every view command from here on is guarded. It acts only when eval_b on the relevant field
+    /// returns 0, and otherwise returns without doing anything.
+    /// </summary>
+    internal static void eval_z(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)));
+        }
+    }
+
+    internal static void eval_y(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            adh(eval_a((eval_a8*)(&A_0->d8)));
+        }
+    }
+
+    internal static void eval_x(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_b(eval_a((eval_a8*)(&A_0->d8)));
+        }
+    }
+
+    internal static void eval_w(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_b(eval_a((eval_a8*)(&A_0->d8)));
+        }
+    }
+
+    /// <summary>
+    /// The four ints pass through unchanged, with no range check at this level.
+    /// </summary>
+    internal static void eval_d(eval_pf* A_0, int A_1, int A_2, int A_3, int A_4)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2, A_3, A_4);
+        }
+    }
+
+    internal static void eval_c(eval_pf* A_0, int A_1, int A_2, int A_3, int A_4)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_b(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2, A_3, A_4);
+        }
+    }
+
+    /// <summary>
+    /// The fourth argument is fixed at 1.0 here, while eval_b(eval_pf*, int, int) below fixes it at
+    /// 0.0.
+    /// </summary>
+    internal static void eval_d(eval_pf* A_0, int A_1, int A_2)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2, 1.0);
+        }
+    }
+
+    internal static void eval_c(eval_pf* A_0, int A_1, int A_2)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2);
+        }
+    }
+
+    internal static void eval_b(eval_pf* A_0, int A_1, int A_2)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_b(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2, 0.0);
+        }
+    }
+
+    /// <summary>
+    /// Only d9 is tested here. The address of d8 is passed along without a d8 test of its own,
+    /// unlike the two eval_a overloads below, which test both.
+    /// </summary>
+    internal static void eval_b(eval_pf* A_0, int A_1, int A_2, int A_3, int A_4)
+    {
+        if (eval_b((eval_am*)(&A_0->d9)) == 0)
+        {
+            eval_a(eval_a((eval_br*)(&A_0->d9)), A_1, A_2, A_3, A_4, (eval_a8*)(&A_0->d8), 1u);
+        }
+    }
+
+    internal static void eval_v(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d9)) == 0)
+        {
+            // The flag 1 is fixed here, while eval_u passes the same flag to a different overload.
+            eval_a(eval_a((eval_br*)(&A_0->d9)), 1u);
+        }
+    }
+
+    /// <summary>
+    /// This runs only when both d9 and d8 pass the eval_b check. d9 is tested first, and the
+    /// &amp;&amp; skips the d8 test when d9 fails.
+    /// </summary>
+    internal static void eval_a(eval_pf* A_0, int A_1, int A_2)
+    {
+        if (eval_b((eval_am*)(&A_0->d9)) == 0 && eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            // The d8 address is handed over only after its own test has succeeded.
+            eval_a(eval_a((eval_br*)(&A_0->d9)), A_1, A_2, (eval_a8*)(&A_0->d8));
+        }
+    }
+
+    internal static void eval_a(eval_pf* A_0, int A_1, int A_2, int A_3, int A_4)
+    {
+        if (eval_b((eval_am*)(&A_0->d9)) == 0 && eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_b(eval_a((eval_br*)(&A_0->d9)), A_1, A_2, A_3, A_4, (eval_a8*)(&A_0->d8), 1u);
+        }
+    }
+
+    internal static void eval_u(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d9)) == 0)
+        {
+            eval_b(eval_a((eval_br*)(&A_0->d9)), 1u);
+        }
+    }
+
+    internal static void eval_t(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d9)) == 0)
+        {
+            adg(eval_a((eval_br*)(&A_0->d9)));
+        }
+    }
+
+    /// <summary>
+    /// The direction constants do not follow the method letter order. eval_s uses Xpos, eval_r
+    /// Zpos, eval_q Ypos, eval_p Xneg, eval_o Yneg, eval_n Zneg and eval_m XposYnegZpos.
+    /// </summary>
+    internal static void eval_s(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Xpos);
+        }
+    }
+
+    internal static void eval_r(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Zpos);
+        }
+    }
+
+    internal static void eval_q(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Ypos);
+        }
+    }
+
+    internal static void eval_p(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Xneg);
+        }
+    }
+
+    internal static void eval_o(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Yneg);
+        }
+    }
+
+    internal static void eval_n(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Zneg);
+        }
+    }
+
+    internal static void eval_m(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.XposYnegZpos);
+        }
+    }
+
+    /// <summary>
+    /// Both calls always run together and in this order under a single d8 test. The first passes
+    /// 0.01 with flags 0 and 1, and the second passes 1.0.
+    /// </summary>
+    internal static void eval_l(eval_pf* A_0)
+    {
+        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        {
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), 0.01, 0u, 1u);
+            eval_a(eval_a((eval_a8*)(&A_0->d8)), 1.0);
+        }
+    }
+
+    /// <summary>
+    /// Returns -1 when the d8 test fails, so callers can tell the no-context case apart from a
+    /// computed value.
+    /// </summary>
+    internal static float eval_k(eval_pf* A_0)
+    {
+        float result2;
+        if (eval_b((eval_am*)(&A_0->d8)) != 0)
+        {
+            result2 = -1f;
+        }
+        else
+        {
+            // The double from acv is narrowed to float, which keeps about 7 significant digits.
+            // For example, 123456789.0 comes back as 123456792.
+            result2 = (float)acv(eval_a((eval_a8*)(&A_0->d8)));
+        }
+
+        return result2;
+    }
+}
