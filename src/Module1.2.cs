@@ -1,4 +1,4 @@
-internal class Module1
+internal partial class Module1
 {
 	/// <summary>
 	/// Returns 0 whenever vq reports nonzero, whatever kind is. Otherwise it returns 1 when
@@ -32,7 +32,7 @@ internal class Module1
 	{
 		// The pointer is reinterpreted as eval_ar with no conversion, so eval_b3 must begin with
 		// the eval_ar layout.
-		Module1.eval_b((eval_ar*)obj);
+		Module1.Destroy((eval_ar*)obj);
 	}
 
 	internal static unsafe eval_an* xr(eval_hp* obj)
@@ -60,7 +60,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_ho* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe void eval_a(eval_cb* obj, eval_b9* other)
@@ -173,14 +173,14 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_hk* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_kx* eval_b(eval_kx* obj)
 	{
 		// Forwards to eval_b on the eval_f2 view and returns obj itself. The cast assumes eval_kx
 		// starts with the eval_f2 layout.
-		Module1.eval_b((eval_f2*)obj);
+		Module1.Construct((eval_f2*)obj);
 		return obj;
 	}
 
@@ -190,7 +190,7 @@ internal class Module1
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe eval_kx* eval_b(eval_kx* obj, eval_kx* other)
 	{
-		Module1.eval_b((eval_f2*)obj, (eval_f2*)other);
+		Module1.Assign((eval_f2*)obj, (eval_f2*)other);
 		return obj;
 	}
 
@@ -246,7 +246,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_kx* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_gc* eval_a(eval_gc* obj, eval_gc* other)
@@ -278,7 +278,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_gc* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_gm* eval_a(eval_gm* obj, eval_gm* other)
@@ -333,7 +333,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_gm* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_hm* eval_a(eval_hm* obj, eval_hm* other)
@@ -388,12 +388,12 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_hm* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_j6* eval_c(eval_j6* obj)
 	{
-		Module1.eval_b((eval_f2*)obj);
+		Module1.Construct((eval_f2*)obj);
 		return obj;
 	}
 
@@ -449,12 +449,12 @@ internal class Module1
 
 	internal static unsafe void eval_b(eval_j6* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_j8* eval_c(eval_j8* obj)
 	{
-		Module1.eval_b((eval_f2*)obj);
+		Module1.Construct((eval_f2*)obj);
 		return obj;
 	}
 
@@ -510,7 +510,7 @@ internal class Module1
 
 	internal static unsafe void eval_b(eval_j8* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_g2* eval_a(eval_g2* obj, eval_g2* other)
@@ -565,7 +565,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_g2* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_g0* eval_a(eval_g0* obj, eval_g0* other)
@@ -620,7 +620,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_g0* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_cq* eval_a(eval_cq* obj)
@@ -688,7 +688,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_g4* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_ge* eval_a(eval_ge* obj, eval_ge* other)
@@ -700,7 +700,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_b2* obj)
 	{
-		Module1.eval_a((eval_b1*)obj);
+		Module1.Destroy((eval_b1*)obj);
 	}
 
 	internal static unsafe void eval_a(eval_ld* obj)
@@ -730,19 +730,19 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_ge* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_lh* eval_b(eval_lh* obj)
 	{
-		Module1.eval_b((eval_f2*)obj);
+		Module1.Construct((eval_f2*)obj);
 		return obj;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe eval_lh* eval_b(eval_lh* obj, eval_lh* other)
 	{
-		Module1.eval_b((eval_f2*)obj, (eval_f2*)other);
+		Module1.Assign((eval_f2*)obj, (eval_f2*)other);
 		return obj; 
 	}
 
@@ -775,7 +775,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_lh* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_gu* eval_a(eval_gu* obj, eval_gu* other)
@@ -840,7 +840,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_ci* obj)
 	{
-		Module1.eval_b((eval_bw*)obj);
+		Module1.Destroy((eval_bw*)obj);
 	}
 
 	internal static unsafe void eval_a(eval_fw* obj)
@@ -880,7 +880,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_gu* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_ci* eval_a(eval_ci* obj, eval_ln* other)
@@ -892,7 +892,7 @@ internal class Module1
 
 	internal static unsafe bk* eval_a(bn* obj)
 	{
-		bk* ptr = Module1.ve((bj*)obj);
+		bk* ptr = Module1.GetOrigin((bj*)obj);
 		return ptr;
 	}
 
@@ -954,7 +954,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_f6* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_gs* eval_a(eval_gs* obj, eval_gs* other)
@@ -1009,7 +1009,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_gs* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_ha* eval_a(eval_ha* obj, eval_ha* other)
@@ -1074,7 +1074,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_ha* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_g8* eval_a(eval_g8* obj, eval_g8* other)
@@ -1129,7 +1129,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_g8* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_hs* eval_a(eval_hs* obj, eval_hs* other)
@@ -1184,7 +1184,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_lw* obj)
 	{
-		Module1.eval_b((eval_ar*)obj);
+		Module1.Destroy((eval_ar*)obj);
 	}
 
 	internal static unsafe void eval_a(eval_l2* obj)
@@ -1214,7 +1214,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_hs* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe uint vg(eval_b9* obj, eval_b9* other)
@@ -1243,14 +1243,14 @@ internal class Module1
 
 	internal static unsafe eval_l3* eval_b(eval_l3* obj)
 	{
-		Module1.eval_b((eval_f2*)obj);
+		Module1.Construct((eval_f2*)obj);
 		return obj;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe eval_l3* eval_b(eval_l3* obj, eval_l3* other)
 	{
-		Module1.eval_b((eval_f2*)obj, (eval_f2*)other);
+		Module1.Assign((eval_f2*)obj, (eval_f2*)other);
 		return obj;
 	}
 
@@ -1283,7 +1283,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_l3* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_gw* eval_a(eval_gw* obj, eval_gw* other)
@@ -1338,7 +1338,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_gw* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_gi* eval_a(eval_gi* obj, eval_gi* other)
@@ -1373,7 +1373,7 @@ internal class Module1
 
 	internal static unsafe void zi(eval_kl* obj)
 	{
-		Module1.eval_b((eval_ar*)obj);
+		Module1.Destroy((eval_ar*)obj);
 	}
 
 	internal static unsafe void eval_a(eval_kn* obj)
@@ -1383,17 +1383,17 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_ko* obj)
 	{
-		Module1.eval_b((eval_ar*)obj);
+		Module1.Destroy((eval_ar*)obj);
 	}
 
 	internal static unsafe void eval_a(eval_kp* obj)
 	{
-		Module1.eval_b((eval_ar*)obj);
+		Module1.Destroy((eval_ar*)obj);
 	}
 
 	internal static unsafe void eval_b(eval_kq* obj)
 	{
-		Module1.eval_b((eval_ar*)obj);
+		Module1.Destroy((eval_ar*)obj);
 	}
 
 	internal static unsafe eval_an* zl(eval_gj* obj)
@@ -1418,7 +1418,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_gi* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_gk* eval_a(eval_gk* obj, eval_gk* other)
@@ -1473,7 +1473,7 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_gk* obj)
 	{
-		Module1.eval_a((eval_f2*)obj);
+		Module1.Destroy((eval_f2*)obj);
 	}
 
 	internal static unsafe eval_he* eval_a(eval_he* obj, eval_he* other)
@@ -1512,11 +1512,11 @@ internal class Module1
 
 	internal static unsafe void eval_a(eval_l8* obj)
 	{
-		Module1.eval_b((eval_ar*)obj);
+		Module1.Destroy((eval_ar*)obj);
 	}
 
 	internal static unsafe void eval_a(eval_l9* obj)
 	{
-		Module1.eval_b((eval_ar*)obj);
+		Module1.Destroy((eval_ar*)obj);
 	}
 }

@@ -31,7 +31,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_he* A_0)
     {
-        eval_a((eval_f2*)A_0);
+        Destroy((eval_f2*)A_0);
     }
 
     internal static eval_hc* eval_a(eval_hc* A_0, eval_hc* A_1)
@@ -91,7 +91,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_hc* A_0)
     {
-        eval_a((eval_f2*)A_0);
+        Destroy((eval_f2*)A_0);
     }
 
     internal static eval_fd* eval_b(eval_fd* A_0)
@@ -161,7 +161,7 @@ internal unsafe partial class Module1
 
     internal static void zs(eval_fd* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     internal static eval_kq* eval_a(eval_kq* A_0)
@@ -385,7 +385,7 @@ internal unsafe partial class Module1
 
     internal static void eval_b(eval_co* A_0)
     {
-        eval_b((eval_cn*)A_0);
+        Destroy((eval_cn*)A_0);
     }
 
     internal static void eval_c(eval_m6* A_0)
@@ -438,7 +438,7 @@ internal unsafe partial class Module1
     [SpecialName]
     internal static eval_nc* eval_a(eval_nc* A_0, eval_nc* A_1)
     {
-        eval_b((eval_co*)A_0, (eval_co*)A_1);
+        Assign((eval_co*)A_0, (eval_co*)A_1);
         return A_0;
     }
 
@@ -486,7 +486,7 @@ internal unsafe partial class Module1
     [SpecialName]
     internal static eval_nk* eval_a(eval_nk* A_0, eval_nk* A_1)
     {
-        eval_a((eval_am*)A_0, (eval_am*)A_1);
+        Assign((eval_am*)A_0, (eval_am*)A_1);
         return A_0;
     }
 
@@ -505,7 +505,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_nk* A_0)
     {
-        eval_d((eval_am*)A_0);
+        Destroy((eval_am*)A_0);
     }
 
     internal static eval_nm* eval_b(eval_nm* A_0)
@@ -564,7 +564,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_no* A_0)
     {
-        eval_d((eval_am*)A_0);
+        Destroy((eval_am*)A_0);
     }
 
     /// <summary>
@@ -585,7 +585,7 @@ internal unsafe partial class Module1
 
     internal static eval_ns* eval_b(eval_ns* A_0)
     {
-        eval_b((eval_fe*)A_0);
+        Construct((eval_fe*)A_0);
         return A_0;
     }
 
@@ -615,7 +615,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_nu* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     internal static eval_nx* eval_a(eval_nw* A_0)
@@ -670,13 +670,13 @@ internal unsafe partial class Module1
     [SpecialName]
     internal static eval_n4* eval_a(eval_n4* A_0, eval_n4* A_1)
     {
-        eval_a((eval_ar*)A_0, (eval_ar*)A_1);
+        Assign((eval_ar*)A_0, (eval_ar*)A_1);
         return A_0;
     }
 
     internal static void eval_a(eval_n4* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     [SpecialName]
@@ -694,7 +694,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_m3* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     internal static void eval_a(eval_n9* A_0)
@@ -704,7 +704,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_oa* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     internal static uint eval_a(eval_ob* A_0, eval_mf A_1)
@@ -748,7 +748,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_oc* A_0)
     {
-        eval_b((eval_bw*)A_0);
+        Destroy((eval_bw*)A_0);
     }
 
     internal static eval_og* eval_a(eval_og* A_0, eval_oh* A_1)
@@ -851,7 +851,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_oy* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     internal static void eval_b(eval_o3* A_0)
@@ -1120,27 +1120,27 @@ internal unsafe partial class Module1
 
     internal static void aac(eval_ns* A_0)
     {
-        eval_a((eval_fe*)A_0);
+        Destroy((eval_fe*)A_0);
     }
 
     internal static void eval_b(eval_a4* A_0)
     {
-        eval_b((eval_a3*)A_0);
+        Destroy((eval_a3*)A_0);
     }
 
     internal static void eval_b(eval_br* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     internal static void eval_b(eval_a1* A_0)
     {
-        eval_b((eval_az*)A_0);
+        Destroy((eval_az*)A_0);
     }
 
     internal static void zx(eval_mx* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     internal static void eval_a(eval_ph* A_0)
@@ -1150,12 +1150,12 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_mv* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     internal static void eval_a(eval_aw* A_0)
     {
-        eval_a((eval_au*)A_0);
+        Destroy((eval_au*)A_0);
     }
 
     internal static void aaf(eval_ny* A_0)
@@ -1165,7 +1165,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_fx* A_0)
     {
-        eval_a((eval_fe*)A_0);
+        Destroy((eval_fe*)A_0);
     }
 
     internal static void zy(eval_la* A_0)
@@ -1175,7 +1175,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_ni* A_0)
     {
-        eval_b((eval_ar*)A_0);
+        Destroy((eval_ar*)A_0);
     }
 
     /// <summary>

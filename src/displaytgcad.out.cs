@@ -48,22 +48,22 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_c7* self)
 	{
-		eval_a((eval_cx*)self);
+		Destroy((eval_cx*)self);
 	}
 
 	internal static void eval_a(eval_c2* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_c6* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_ct* self)
 	{
-		eval_a((eval_cs*)self);
+		Destroy((eval_cs*)self);
 	}
 
 	internal static void eval_a(eval_es* self)
@@ -73,12 +73,12 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_c0* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_c1* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_b(eval_et* self)
@@ -103,42 +103,42 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_k9* self)
 	{
-		eval_a((eval_b1*)self);
+		Destroy((eval_b1*)self);
 	}
 
 	internal static void eval_a(eval_fm* self)
 	{
-		eval_a((eval_fe*)self);
+		Destroy((eval_fe*)self);
 	}
 
 	internal static void eval_a(eval_di* self)
 	{
-		eval_a((eval_dh*)self);
+		Destroy((eval_dh*)self);
 	}
 
 	internal static void eval_a(eval_de* self)
 	{
-		eval_a((eval_dc*)self);
+		Destroy((eval_dc*)self);
 	}
 
 	internal static void eval_a(eval_dj* self)
 	{
-		eval_a((eval_df*)self);
+		Destroy((eval_df*)self);
 	}
 
 	internal static void eval_a(eval_dk* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_dl* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_b(eval_pq* self)
 	{
-		eval_a((eval_c9*)self);
+		Destroy((eval_c9*)self);
 	}
 
 	internal static void eval_b(eval_ep* self)
@@ -153,22 +153,22 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_dn* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_do* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_dp* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_dq* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	/// <summary>
@@ -239,12 +239,12 @@ internal unsafe partial class Module1
 
 	internal static void zz(eval_lb* self)
 	{
-		eval_a((eval_b1*)self);
+		Destroy((eval_b1*)self);
 	}
 
 	internal static void eval_a(eval_a6* self)
 	{
-		eval_a((eval_a5*)self);
+		Destroy((eval_a5*)self);
 	}
 
 	internal static void eval_a(eval_og* self)
@@ -259,12 +259,12 @@ internal unsafe partial class Module1
 
 	internal static void aad(eval_nw* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void aal(eval_pb* self)
 	{
-		eval_a((eval_fe*)self);
+		Destroy((eval_fe*)self);
 	}
 
 	internal static void aam(eval_pd* self)
@@ -279,7 +279,7 @@ internal unsafe partial class Module1
 
 	internal static void aak(eval_o5* self)
 	{
-		eval_a((eval_fe*)self);
+		Destroy((eval_fe*)self);
 	}
 
 	internal static eval_cq* eval_a(eval_cq* self, eval_cq* other)
@@ -317,7 +317,7 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_bp* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_p7* self)
@@ -342,7 +342,7 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_n6* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static void eval_a(eval_m5* self)
@@ -525,12 +525,12 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_m1* self)
 	{
-		eval_a((eval_cf*)self);
+		Destroy((eval_cf*)self);
 	}
 
 	internal static void eval_a(eval_ch* self)
 	{
-		eval_b((eval_bw*)self);
+		Destroy((eval_bw*)self);
 	}
 
 	internal static int eval_o(eval_pf* self, int value)
@@ -611,16 +611,16 @@ internal unsafe partial class Module1
 		double result;
 		double sum = 0.0;
 		byte* otherPoint = (byte*)other;
-		double diff = eval_d((bb*)self);
-		diff -= eval_d((bb*)otherPoint);
+		double diff = GetX((bb*)self);
+		diff -= GetX((bb*)otherPoint);
 		diff *= diff;
 		sum += diff;
-		diff = eval_c((bb*)self);
-		diff -= eval_c((bb*)otherPoint);
+		diff = GetY((bb*)self);
+		diff -= GetY((bb*)otherPoint);
 		diff *= diff;
 		sum += diff;
-		diff = ux((bb*)self);
-		diff -= ux((bb*)otherPoint);
+		diff = GetZ((bb*)self);
+		diff -= GetZ((bb*)otherPoint);
 		diff *= diff;
 		sum += diff;
 		result = d(sum);
@@ -756,7 +756,7 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_cj* self)
 	{
-		eval_b((eval_b5*)self);
+		Destroy((eval_b5*)self);
 	}
 
 	internal static eval_ep* eval_a(eval_ep* self)
@@ -821,7 +821,7 @@ internal unsafe partial class Module1
 
 	internal static void abg(eval_c4* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static eval_c3* aaq(eval_c2* self)
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
 
 	internal static void eval_a(eval_cr* self)
 	{
-		eval_b((eval_ar*)self);
+		Destroy((eval_ar*)self);
 	}
 
 	internal static eval_cr* eval_a(eval_cr* self, eval_rq* other)
@@ -1050,13 +1050,13 @@ internal unsafe partial class Module1
 
 	internal static bi* vc(bi* self)
 	{
-		eval_b((bb*)self);
+		Construct((bb*)self);
 		return self;
 	}
 
 	internal static bk* vd(bk* self)
 	{
-		eval_b((bb*)self);
+		Construct((bb*)self);
 		return self;
 	}
 
@@ -1071,7 +1071,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static bh* xh(bh* self)
 	{
-		eval_b((bb*)self, 1.0, 0.0, 0.0);
+		Construct((bb*)self, 1.0, 0.0, 0.0);
 		return self;
 	}
 
@@ -1158,7 +1158,7 @@ internal unsafe partial class Module1
 
 	internal static bi* eval_a(bi* self, double x, double y, double z)
 	{
-		eval_b((bb*)self, x, y, z);
+		Construct((bb*)self, x, y, z);
 		return self;
 	}
 
@@ -1276,7 +1276,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static bm* vf(bm* self)
 	{
-		eval_a((bj*)self);
+		Construct((bj*)self);
 		eval_a((bh*)((byte*)self + 48), 0.0, 1.0, 0.0);
 		eval_a((bh*)((byte*)self + 72), 1.0, 0.0, 0.0);
 		return self;

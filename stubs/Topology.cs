@@ -1,0 +1,354 @@
+// A plain stand-in for the parts of Open CASCADE's topology and collections that the Module1
+// files call, written from those callers: shapes and their locations, an indexed collection of
+// shapes, real and point arrays, lists, and the releases of the types they hold.
+//
+// A shape (eval_cb) is a handle at 0 to an object whose first int is the shape's kind, its
+// location (a handle, eval_b9) at 4 and its orientation at 8. Two locations are equal when they
+// refer to the same object.
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// An indexed collection of shapes: Count shapes from Shapes on, numbered from 1.
+/// </summary>
+internal unsafe struct eval_iz
+{
+    internal eval_cb* Shapes;
+    internal int Count;
+}
+
+/// <summary>
+/// A point array laid out like the real array eval_ms: the lower and upper bounds, and the points
+/// shifted by the lower bound so that Points + index addresses the element.
+/// </summary>
+internal unsafe struct eval_km
+{
+    internal int Lower;
+    internal int Upper;
+    internal bk* Points;
+}
+
+/// <summary>
+/// A list: its head node, whose fg is the first node.
+/// </summary>
+internal struct eval_f8
+{
+    internal eval_fg Head;
+}
+
+internal unsafe partial class Module1
+{
+    internal static uint vq(eval_cb* shape)
+    {
+        return eval_b((eval_am*)shape);
+    }
+
+    internal static eval_w eval_c(eval_cb* shape)
+    {
+        return *(eval_w*)uw((eval_am*)shape);
+    }
+
+    /// <summary>
+    /// The empty shape: no object, no location, orientation 0.
+    /// </summary>
+    internal static void eval_a(eval_cb* shape)
+    {
+        eval_a((eval_ar*)shape);
+        eval_a((eval_ar*)((byte*)shape + 4));
+        *(int*)((byte*)shape + 8) = 0;
+    }
+
+    internal static void eval_b(eval_cb* shape)
+    {
+        Destroy((eval_b9*)((byte*)shape + 4));
+        Destroy((eval_am*)shape);
+    }
+
+    internal static void eval_a(eval_cb* shape, eval_cb* other)
+    {
+        eval_a((eval_am*)shape, eval_a((eval_am*)other));
+        eval_a(shape, (eval_b9*)((byte*)other + 4));
+        *(int*)((byte*)shape + 8) = *(int*)((byte*)other + 8);
+    }
+
+    internal static void eval_a(eval_b9* location, eval_b9* other)
+    {
+        eval_a((eval_am*)location, eval_a((eval_am*)other));
+    }
+
+    internal static uint xf(eval_b9* location, eval_b9* other)
+    {
+        return uv((eval_am*)location, (eval_am*)other);
+    }
+
+    internal static void eval_b(eval_b8* location)
+    {
+        wa((eval_am*)location);
+    }
+
+    internal static void eval_b(eval_b8* location, eval_b8* other)
+    {
+        Assign((eval_am*)location, (eval_am*)other);
+    }
+
+    internal static eval_cb* acf(eval_iz* shapes, int index)
+    {
+        return shapes->Shapes + (index - 1);
+    }
+
+    /// <summary>
+    /// Stores the value at index, through the same bounds test that reads it.
+    /// </summary>
+    internal static void eval_a(eval_ms* array, int index, double* value)
+    {
+        *eval_a(array, index) = *value;
+    }
+
+    internal static void eval_a(eval_ms* array)
+    {
+        if (array->ww != null)
+        {
+            Free(array->ww + *(int*)array);
+            array->ww = null;
+        }
+    }
+
+    internal static void eval_a(eval_km* array, int index, bk* point)
+    {
+        Construct(array->Points + index, GetX(point), GetY(point), GetZ(point));
+    }
+
+    internal static void eval_a(eval_km* array)
+    {
+        if (array->Points != null)
+        {
+            Free(array->Points + array->Lower);
+            array->Points = null;
+        }
+    }
+
+    /// <summary>
+    /// Starts the iterator at the list's head node.
+    /// </summary>
+    internal static void eval_a(eval_e8* iterator, eval_fg* head)
+    {
+        iterator->e8 = head;
+    }
+
+    internal static void eval_a(eval_f8* list, eval_e8* iterator)
+    {
+        eval_a(iterator, &list->Head);
+    }
+
+    /// <summary>
+    /// Empties the list, giving its nodes back.
+    /// </summary>
+    internal static void eval_a(eval_f8* list)
+    {
+        while (list->Head.fg != null)
+        {
+            eval_fg* node = list->Head.fg;
+            list->Head.fg = node->fg;
+            Free(node);
+        }
+    }
+
+    /// <summary>
+    /// An eval_fo holds a handle: two differ when they refer to different objects.
+    /// </summary>
+    internal static uint aby(eval_fo* item, eval_fo* other)
+    {
+        return uv((eval_am*)item, (eval_am*)other) != 0 ? 0u : 1u;
+    }
+
+    /// <summary>
+    /// Nonzero when flag number mode is set in flags.
+    /// </summary>
+    internal static uint eval_a(int flags, eval_mf mode)
+    {
+        return (uint)((flags >> (int)mode) & 1);
+    }
+
+    internal static void abm(eval_bq* item)
+    {
+        NativeMemory.Clear(item, (nuint)sizeof(eval_bq));
+    }
+
+    // The releases of types built on a handle or an object go through it.
+    internal static void eval_a(eval_h9* item)
+    {
+        Destroy((eval_cd*)item);
+    }
+
+    internal static void eval_b(eval_jw* item)
+    {
+        Destroy((eval_fv*)item);
+    }
+
+    internal static void eval_b(eval_b4* item)
+    {
+        Destroy((eval_bw*)item);
+    }
+
+    internal static void eval_b(eval_cy* item)
+    {
+        eval_b((eval_as*)item);
+    }
+
+    internal static void eval_a(eval_b6* item)
+    {
+        eval_b((eval_as*)item);
+    }
+
+    // The files show nothing of these types: the stand-in's hold nothing to release.
+    internal static void eval_a(eval_at* item)
+    {
+    }
+
+    internal static void eval_a(eval_ca* item)
+    {
+    }
+
+    internal static void eval_a(eval_cz* item)
+    {
+    }
+
+    internal static void eval_a(eval_dg* item)
+    {
+    }
+
+    internal static void eval_a(eval_ef* item)
+    {
+    }
+
+    internal static void eval_a(eval_ih* item)
+    {
+    }
+
+    internal static void eval_a(eval_j0* item)
+    {
+    }
+
+    internal static void eval_a(eval_lt* item)
+    {
+    }
+
+    internal static void eval_a(eval_lu* item)
+    {
+    }
+
+    internal static void eval_a(eval_lv* item)
+    {
+    }
+
+    internal static void eval_a(eval_ly* item)
+    {
+    }
+
+    internal static void eval_a(eval_m4* item)
+    {
+    }
+
+    internal static void eval_a(eval_m6* item)
+    {
+    }
+
+    internal static void eval_a(eval_mt* item)
+    {
+    }
+
+    internal static void eval_a(eval_nf* item)
+    {
+    }
+
+    internal static void eval_a(eval_o3* item)
+    {
+    }
+
+    internal static void eval_a(eval_o4* item)
+    {
+    }
+
+    internal static void eval_a(eval_o7* item)
+    {
+    }
+
+    internal static void eval_a(eval_ok* item)
+    {
+    }
+
+    internal static void eval_a(eval_ol* item)
+    {
+    }
+
+    internal static void eval_a(eval_on* item)
+    {
+    }
+
+    internal static void eval_a(eval_oo* item)
+    {
+    }
+
+    internal static void eval_a(eval_op* item)
+    {
+    }
+
+    internal static void eval_a(eval_oq* item)
+    {
+    }
+
+    internal static void eval_a(eval_ow* item)
+    {
+    }
+
+    internal static void eval_a(eval_ox* item)
+    {
+    }
+
+    internal static void eval_a(eval_pg* item)
+    {
+    }
+
+    internal static void eval_a(eval_py* item)
+    {
+    }
+
+    internal static void eval_a(eval_pz* item)
+    {
+    }
+
+    internal static void eval_a(eval_qc* item)
+    {
+    }
+
+    internal static void eval_a(eval_qj* item)
+    {
+    }
+
+    internal static void eval_b(eval_dd* item)
+    {
+    }
+
+    internal static void eval_b(eval_i4* item)
+    {
+    }
+
+    internal static void eval_b(eval_iv* item)
+    {
+    }
+
+    internal static void eval_b(eval_fs* item)
+    {
+    }
+
+    internal static void eval_d(eval_fu* item)
+    {
+    }
+
+    internal static void eval_a(eval_da* item)
+    {
+    }
+
+    internal static void eval_a(eval_db* item)
+    {
+    }
+}

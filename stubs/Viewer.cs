@@ -1,0 +1,282 @@
+// A plain stand-in for Open CASCADE's view (eval_a9) and interactive context (eval_ek), written
+// from the viewer commands in src/. It draws nothing: each call keeps what it is told, so that a
+// caller can read it back.
+//
+// The rules it keeps, on a window of WindowSize pixels a side:
+// - the scale starts at 1. Zoom from (x1,y1) to (x2,y2) multiplies it by 2^((x2-x1 + y2-y1)/100);
+//   a window fit multiplies it by WindowSize over the larger side of the rectangle (a rectangle
+//   of no size changes nothing); a pan moves the centre by (dx,dy) and multiplies the scale by its
+//   factor; fit-all sets it to 1 less the margin and centres the view; reset sets it back to 1,
+//   with no pan and no rotation.
+// - a rotation is the drag from the point where it started, in pixels.
+// - MoveTo detects the point under the mouse when it lies in the window. Select makes the
+//   selection what is detected; ShiftSelect adds it to the selection or takes it out; with a
+//   rectangle, only a detected point inside the rectangle counts. One object can be selected.
+using System;
+using System.Runtime.InteropServices;
+
+internal struct eval_a9
+{
+    internal eval_n Projection;
+    internal double Red;
+    internal double Green;
+    internal double Blue;
+    internal double Scale;
+    internal int PanX;
+    internal int PanY;
+    internal int RotationStartX;
+    internal int RotationStartY;
+    internal int RotationX;
+    internal int RotationY;
+    internal double DepthMargin;
+    internal int Redraws;
+    internal int Resizes;
+}
+
+/// <summary>
+/// The context's own fields stay below byte 40: src/displaytgcad.out.cs reads a handle at 40, a
+/// handle at 112 and an int at 164.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 168)]
+internal struct eval_ek
+{
+    [FieldOffset(0)] internal int DetectedX;
+    [FieldOffset(4)] internal int DetectedY;
+    [FieldOffset(8)] internal int Detected;
+    [FieldOffset(12)] internal int Selected;
+    [FieldOffset(16)] internal int Current;
+    [FieldOffset(20)] internal int LocalContexts;
+    [FieldOffset(24)] internal eval_w Mode;
+    [FieldOffset(28)] internal int ViewerUpdates;
+}
+
+internal unsafe partial class Module1
+{
+    internal const int WindowSize = 400;
+
+    internal static eval_a9* Construct(eval_a9* view)
+    {
+        *view = default(eval_a9);
+        view->Scale = 1.0;
+        return view;
+    }
+
+    internal static eval_ek* Construct(eval_ek* context)
+    {
+        *context = default(eval_ek);
+        eval_a((eval_ar*)((byte*)context + 40));
+        eval_a((eval_ar*)((byte*)context + 112));
+        return context;
+    }
+
+    /// <summary>
+    /// Redraw.
+    /// </summary>
+    internal static void eval_a(eval_a9* view)
+    {
+        view->Redraws++;
+    }
+
+    /// <summary>
+    /// Update, which redraws as well.
+    /// </summary>
+    internal static void eval_b(eval_a9* view)
+    {
+        view->Redraws++;
+    }
+
+    /// <summary>
+    /// The window has changed size.
+    /// </summary>
+    internal static void adh(eval_a9* view)
+    {
+        view->Resizes++;
+    }
+
+    internal static void eval_a(eval_a9* view, eval_n projection)
+    {
+        view->Projection = projection;
+    }
+
+    internal static void eval_a(eval_a9* view, int type, double red, double green, double blue)
+    {
+        view->Red = red;
+        view->Green = green;
+        view->Blue = blue;
+    }
+
+    internal static double acv(eval_a9* view)
+    {
+        return view->Scale;
+    }
+
+    /// <summary>
+    /// Zoom by the drag from (x1,y1) to (x2,y2).
+    /// </summary>
+    internal static void eval_a(eval_a9* view, int x1, int y1, int x2, int y2)
+    {
+        view->Scale *= Math.Pow(2.0, (x2 - x1 + y2 - y1) / 100.0);
+    }
+
+    /// <summary>
+    /// Window fit: the rectangle fills the window.
+    /// </summary>
+    internal static void eval_b(eval_a9* view, int xMin, int yMin, int xMax, int yMax)
+    {
+        int side = Math.Max(Math.Abs(xMax - xMin), Math.Abs(yMax - yMin));
+        if (side != 0)
+        {
+            view->Scale *= (double)WindowSize / side;
+        }
+    }
+
+    /// <summary>
+    /// Pan by (dx,dy), then zoom by factor.
+    /// </summary>
+    internal static void eval_a(eval_a9* view, int dx, int dy, double factor)
+    {
+        view->PanX += dx;
+        view->PanY += dy;
+        view->Scale *= factor;
+    }
+
+    /// <summary>
+    /// Start a rotation at (x,y).
+    /// </summary>
+    internal static void eval_b(eval_a9* view, int x, int y, double threshold)
+    {
+        view->RotationStartX = x;
+        view->RotationStartY = y;
+        view->RotationX = 0;
+        view->RotationY = 0;
+    }
+
+    /// <summary>
+    /// Rotate to (x,y).
+    /// </summary>
+    internal static void eval_a(eval_a9* view, int x, int y)
+    {
+        view->RotationX = x - view->RotationStartX;
+        view->RotationY = y - view->RotationStartY;
+    }
+
+    /// <summary>
+    /// Fit all, keeping margin around the scene.
+    /// </summary>
+    internal static void eval_a(eval_a9* view, double margin, uint fitZ, uint update)
+    {
+        view->Scale = 1.0 - margin;
+        view->PanX = 0;
+        view->PanY = 0;
+    }
+
+    /// <summary>
+    /// Fit the depth, keeping margin.
+    /// </summary>
+    internal static void eval_a(eval_a9* view, double margin)
+    {
+        view->DepthMargin = margin;
+    }
+
+    /// <summary>
+    /// Reset.
+    /// </summary>
+    internal static void eval_a(eval_a9* view, uint update)
+    {
+        view->Scale = 1.0;
+        view->PanX = 0;
+        view->PanY = 0;
+        view->RotationX = 0;
+        view->RotationY = 0;
+    }
+
+    /// <summary>
+    /// MoveTo: detects the point when it lies in the window.
+    /// </summary>
+    internal static void eval_a(eval_ek* context, int x, int y, eval_a8* view)
+    {
+        context->DetectedX = x;
+        context->DetectedY = y;
+        context->Detected = x >= 0 && y >= 0 && x < WindowSize && y < WindowSize ? 1 : 0;
+    }
+
+    /// <summary>
+    /// Select what is detected.
+    /// </summary>
+    internal static void eval_a(eval_ek* context, uint update)
+    {
+        context->Selected = context->Detected;
+    }
+
+    /// <summary>
+    /// ShiftSelect: what is detected goes into the selection, or out of it.
+    /// </summary>
+    internal static void eval_b(eval_ek* context, uint update)
+    {
+        if (context->Detected != 0)
+        {
+            context->Selected = 1 - context->Selected;
+        }
+    }
+
+    /// <summary>
+    /// Select in the rectangle.
+    /// </summary>
+    internal static void eval_a(eval_ek* context, int xMin, int yMin, int xMax, int yMax, eval_a8* view, uint update)
+    {
+        context->Selected = InRectangle(context, xMin, yMin, xMax, yMax);
+    }
+
+    /// <summary>
+    /// ShiftSelect in the rectangle.
+    /// </summary>
+    internal static void eval_b(eval_ek* context, int xMin, int yMin, int xMax, int yMax, eval_a8* view, uint update)
+    {
+        if (InRectangle(context, xMin, yMin, xMax, yMax) != 0)
+        {
+            context->Selected = 1 - context->Selected;
+        }
+    }
+
+    private static int InRectangle(eval_ek* context, int xMin, int yMin, int xMax, int yMax)
+    {
+        return context->Detected != 0 && context->DetectedX >= xMin && context->DetectedX <= xMax && context->DetectedY >= yMin && context->DetectedY <= yMax ? 1 : 0;
+    }
+
+    /// <summary>
+    /// UpdateCurrentViewer.
+    /// </summary>
+    internal static void adg(eval_ek* context)
+    {
+        context->ViewerUpdates++;
+    }
+
+    /// <summary>
+    /// Starts the iteration over the selection; eval_a(eval_ek*) tells whether an object is left.
+    /// </summary>
+    internal static void acw(eval_ek* context)
+    {
+        context->Current = 0;
+    }
+
+    internal static uint eval_a(eval_ek* context)
+    {
+        return (uint)(context->Current < context->Selected ? 1 : 0);
+    }
+
+    /// <summary>
+    /// Opens a local context.
+    /// </summary>
+    internal static void eval_a(eval_ek* context, uint useDisplayed, uint allowShapeDecomposition, uint acceptErase, uint keepSelection)
+    {
+        context->LocalContexts++;
+    }
+
+    /// <summary>
+    /// Activates the selection of shapes of one kind in the local context.
+    /// </summary>
+    internal static void eval_a(eval_ek* context, eval_w kind)
+    {
+        context->Mode = kind;
+    }
+}
