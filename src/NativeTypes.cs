@@ -181,7 +181,6 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_mv { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_mx { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_n1 { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_n3 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_n4 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_n6 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_n7 { }
@@ -238,6 +237,7 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct eval_aq { }
 [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct eval_b6 { }
 [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct eval_bd { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct eval_ne { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct eval_be { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct eval_bf { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct eval_bg { }
@@ -249,6 +249,7 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct eval_f1 { }
 [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct eval_h5 { }
 [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct eval_ku { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_n3 { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct eval_p5 { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct eval_p6 { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct eval_p7 { }
@@ -361,7 +362,6 @@ internal struct eval_my { }
 internal struct eval_mz { }
 internal struct eval_n0 { }
 internal struct eval_n2 { }
-internal struct eval_ne { }
 internal struct eval_nf { }
 internal struct eval_nn { }
 internal struct eval_nr { }

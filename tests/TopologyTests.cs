@@ -1,0 +1,133 @@
+using Xunit;
+
+public unsafe class TopologyTests
+{
+    // A shape's object holds its kind in its first int (stubs/Topology.cs).
+    private static eval_cb Shape(int kind)
+    {
+        eval_cb shape;
+        Module1.eval_a(&shape);
+        int* item = (int*)Module1.eval_a(8u);
+        *item = kind;
+        Module1.eval_a((eval_am*)&shape, (eval_al*)item);
+        return shape;
+    }
+
+    private static readonly delegate*<eval_cb*, eval_w, uint>[] Checks =
+    {
+        &Module1.eval_c, &Module1.eval_d, &Module1.eval_e, &Module1.eval_f, &Module1.eval_g, &Module1.eval_h,
+        &Module1.eval_i, &Module1.eval_j, &Module1.eval_k, &Module1.eval_l, &Module1.eval_m, &Module1.eval_n,
+        &Module1.eval_o, &Module1.eval_p, &Module1.eval_q, &Module1.eval_r, &Module1.eval_s, &Module1.eval_t,
+        &Module1.eval_a, &Module1.eval_b,
+    };
+
+    [Fact]
+    public void ShapeChecksAnswerForEmptyOtherAndSameKinds()
+    {
+        eval_cb empty;
+        Module1.eval_a((eval_cq*)&empty);
+        eval_cb face = Shape((int)eval_w.Mode4);
+        foreach (delegate*<eval_cb*, eval_w, uint> check in Checks)
+        {
+            Assert.Equal(0u, check(&empty, eval_w.Mode4));
+            Assert.Equal(1u, check(&face, (eval_w)7));
+            Assert.Equal(0u, check(&face, eval_w.Mode4));
+        }
+
+        *(int*)((byte*)&face + 8) = 1;
+        Assert.Equal((eval_x)1, Module1.xj(&face));
+    }
+
+    [Fact]
+    public void SamenessNeedsTheSameObjectAndLocation()
+    {
+        eval_cb first = Shape(4);
+        eval_cb copy, other = Shape(4);
+        Module1.eval_a((eval_cq*)&copy);
+        Module1.eval_a((eval_cq*)&copy, (eval_cq*)&first);
+        Assert.Equal(1u, Module1.xg(&first, &copy));
+        Assert.Equal(0u, Module1.xg(&first, &other));
+
+        eval_b9 moved;
+        Module1.eval_a((eval_ar*)&moved, (eval_as*)Module1.eval_a(8u));
+        Module1.eval_a(&copy, &moved);
+        Assert.Equal(0u, Module1.xg(&first, &copy));
+        Module1.eval_a(&first, &moved);
+        Assert.Equal(1u, Module1.xg(&first, &copy));
+    }
+
+    [Fact]
+    public void ReleasingAShapeGivesBackItsObject()
+    {
+        eval_cb shape = Shape(4);
+        void* item = Module1.uw((eval_am*)&shape);
+        Module1.Destroy((eval_ey*)&shape);
+        Assert.Equal(1u, Module1.vq(&shape));
+        Assert.True(Module1.eval_a(8u) == item);
+    }
+
+    [Fact]
+    public void IndexedShapesAreNumberedFromOne()
+    {
+        eval_cb* shapes = stackalloc eval_cb[3];
+        eval_iz collection;
+        collection.Shapes = shapes;
+        collection.Count = 3;
+        Assert.True(Module1.eval_b(&collection, 1) == shapes);
+        Assert.True(Module1.eval_b(&collection, 3) == shapes + 2);
+    }
+
+    [Fact]
+    public void RealArrayStoresAndReadsAtTheShiftedBuffer()
+    {
+        double* buffer = stackalloc double[4];
+        eval_mr array;
+        *(int*)&array.fh = 1;
+        array.fh.lw = 4;
+        array.fh.ww = buffer - 1;
+        double value = 2.5;
+        Module1.eval_a(&array, 3, &value);
+        Assert.True(Module1.eval_a(&array, 3) == array.fh.ww + 3);
+        Assert.Equal(2.5, buffer[2]);
+        Assert.Equal(2.5, *Module1.zu(&array.fh, 3));
+    }
+
+    [Fact]
+    public void PointArrayStoresThePointAtItsIndex()
+    {
+        bk* points = stackalloc bk[3];
+        eval_ku array;
+        eval_km* inner = (eval_km*)((byte*)&array + 8);
+        inner->Lower = 1;
+        inner->Upper = 3;
+        inner->Points = points - 1;
+        bk p;
+        Module1.Construct(&p, 1, 2, 3);
+        Module1.eval_a(&array, 2, &p);
+        Assert.Equal((1.0, 2.0, 3.0), (Module1.GetX(points + 1), Module1.GetY(points + 1), Module1.GetZ(points + 1)));
+    }
+
+    [Fact]
+    public void ListIterationStartsAtTheHead()
+    {
+        eval_fg last;
+        last.fg = null;
+        eval_mq list;
+        list.fg.fg = &last;
+        eval_e8 iterator, other;
+        Assert.True(Module1.eval_a(&list, &iterator) == &iterator);
+        Assert.True(iterator.e8 == &list.fg);
+        Assert.Equal(1u, Module1.eval_b(&iterator));
+
+        iterator.e8 = &last;
+        Assert.Equal(0u, Module1.eval_b(&iterator));
+
+        eval_f8 empty;
+        empty.Head.fg = null;
+        Module1.Apply((eval_f9*)&empty, &other);
+        Assert.Equal(0u, Module1.eval_b(&other));
+        Assert.Equal(1u, Module1.NotEqual(&iterator, &other));
+        other.e8 = &last;
+        Assert.Equal(0u, Module1.NotEqual(&iterator, &other));
+    }
+}
