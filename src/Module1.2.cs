@@ -178,7 +178,7 @@ internal partial class Module1
 
 	internal static unsafe eval_kx* eval_b(eval_kx* obj)
 	{
-		// Forwards to eval_b on the eval_f2 view and returns obj itself. The cast assumes eval_kx
+		// Forwards to Construct on the eval_f2 view and returns obj itself. The cast assumes eval_kx
 		// starts with the eval_f2 layout.
 		Module1.Construct((eval_f2*)obj);
 		return obj;
@@ -825,7 +825,7 @@ internal partial class Module1
 
 	internal static unsafe bk* eval_b(iy* obj)
 	{
-		// iy is passed on as bn and then as bj to ve. The returned bk pointer is whatever ve
+		// iy is passed on as bn and then as bj to GetOrigin. The returned bk pointer is whatever GetOrigin
 		// yields, with no check here.
 		bk* ptr = Module1.eval_a((bn*)obj);
 		return ptr;

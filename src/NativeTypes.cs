@@ -35,7 +35,7 @@ internal struct eval_mr { internal eval_ms fh; }
 internal struct eval_mu { internal int vw; }
 internal struct eval_n8 { internal int o0; internal int o1; }
 internal struct eval_o8 { internal int fg; }
-internal struct eval_ob { internal int o5; }
+internal struct eval_ob { internal int o5; } // o5: flags, each tested with a mode (eval_mf)
 internal struct eval_h8 { internal double ib; }
 
 /// <summary>
@@ -43,8 +43,6 @@ internal struct eval_h8 { internal double ib; }
 /// iterator (eval_e8) holds the node it stands on.
 /// </summary>
 internal unsafe struct eval_fg { internal eval_fg* fg; }
-
-// Types used only through a pointer.
 internal struct eval_mq { internal eval_fg fg; }
 internal unsafe struct eval_e8 { internal eval_fg* e8; }
 
@@ -259,6 +257,7 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 [StructLayout(LayoutKind.Sequential, Size = 52)] internal struct eval_qi { }
 [StructLayout(LayoutKind.Sequential, Size = 96)] internal struct iy { }
 
+// Types used only through a pointer.
 internal struct eval_a0 { }
 internal struct eval_a2 { }
 internal struct eval_ah { }

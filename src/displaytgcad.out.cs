@@ -603,7 +603,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Adds the squared differences of the three coordinates read by eval_d, eval_c and ux, then
+	/// Adds the squared differences of the three coordinates read by GetX, GetY and GetZ, then
 	/// passes the sum to d. For example, (1,2,2) against (0,0,0) gives 1 + 4 + 4 = 9 as the sum.
 	/// </summary>
 	internal static double eval_a(bk* self, bk* other)

@@ -52,7 +52,7 @@ internal struct eval_ek
 
 internal unsafe partial class Module1
 {
-    internal const int WindowSize = 400;
+    private const int WindowSize = 400;
 
     internal static eval_a9* Construct(eval_a9* view)
     {
