@@ -177,7 +177,7 @@ internal unsafe partial class Module1
 
     internal static void abf(eval_ai* handle)
     {
-        wa((eval_am*)handle);
+        Destroy((eval_am*)handle);
     }
 
     /// <summary>

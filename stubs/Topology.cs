@@ -82,7 +82,7 @@ internal unsafe partial class Module1
 
     internal static void eval_b(eval_b8* location)
     {
-        wa((eval_am*)location);
+        Destroy((eval_am*)location);
     }
 
     internal static void eval_b(eval_b8* location, eval_b8* other)

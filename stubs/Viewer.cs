@@ -82,7 +82,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void eval_b(eval_a9* view)
     {
-        view->Redraws++;
+        eval_a(view);
     }
 
     /// <summary>
