@@ -212,11 +212,11 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double* eval_a(eval_ms* A_0, int A_1)
     {
-        // With a lower bound of 1 and lw of 4, indices 1 through 4 pass, while 0 or 5 reach
-        // eval_h(0). Control reaches the address computation below only if eval_h returns.
+        // With a lower bound of 1 and lw of 4, indices 1 through 4 pass, while 0 or 5 raise
+        // IndexOutOfRangeException, so control never reaches the address computation below.
         if (A_1 < *(int*)A_0 || A_1 > A_0->lw)
         {
-            eval_h(0);
+            throw new System.IndexOutOfRangeException();
         }
 
         // The offset is A_1 itself, not A_1 minus the lower bound. For example, A_1 = 3 gives ww
@@ -233,7 +233,7 @@ internal unsafe partial class Module1
     {
         if (A_1 < *(int*)A_0 || A_1 > A_0->lw)
         {
-            eval_h(0);
+            throw new System.IndexOutOfRangeException();
         }
 
         double* result2 = A_0->ww + A_1;

@@ -5,6 +5,7 @@
 // A shape (eval_cb) is a handle at 0 to an object whose first int is the shape's kind, its
 // location (a handle, eval_b9) at 4 and its orientation at 8. Two locations are equal when they
 // refer to the same object.
+using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
@@ -92,6 +93,10 @@ internal unsafe partial class Module1
 
     internal static eval_cb* acf(eval_iz* shapes, int index)
     {
+        if (index < 1 || index > shapes->Count)
+        {
+            throw new IndexOutOfRangeException();
+        }
         return shapes->Shapes + (index - 1);
     }
 
@@ -114,6 +119,10 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_km* array, int index, bk* point)
     {
+        if (index < array->Lower || index > array->Upper)
+        {
+            throw new IndexOutOfRangeException();
+        }
         Construct(array->Points + index, GetX(point), GetY(point), GetZ(point));
     }
 

@@ -240,7 +240,7 @@ internal unsafe partial class Module1
 
     private static int InRectangle(eval_ek* context, int xMin, int yMin, int xMax, int yMax)
     {
-        return context->Detected != 0 && context->DetectedX >= xMin && context->DetectedX <= xMax && context->DetectedY >= yMin && context->DetectedY <= yMax ? 1 : 0;
+        return context->Detected != 0 && context->DetectedX >= Math.Min(xMin, xMax) && context->DetectedX <= Math.Max(xMin, xMax) && context->DetectedY >= Math.Min(yMin, yMax) && context->DetectedY <= Math.Max(yMin, yMax) ? 1 : 0;
     }
 
     /// <summary>

@@ -75,36 +75,54 @@ public unsafe class TopologyTests
         collection.Count = 3;
         Assert.True(Module1.eval_b(&collection, 1) == shapes);
         Assert.True(Module1.eval_b(&collection, 3) == shapes + 2);
+        eval_iz* held = &collection;
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_b(held, 0));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_b(held, 4));
     }
 
     [Fact]
     public void RealArrayStoresAndReadsAtTheShiftedBuffer()
     {
-        double* buffer = stackalloc double[4];
+        // Elements 1 to 4 sit at buffer[1] to buffer[4]; buffer[0] and buffer[5] lie outside.
+        double* buffer = stackalloc double[6];
         eval_mr array;
         *(int*)&array.fh = 1;
         array.fh.lw = 4;
-        array.fh.ww = buffer - 1;
+        array.fh.ww = buffer;
         double value = 2.5;
         Module1.eval_a(&array, 3, &value);
         Assert.True(Module1.eval_a(&array, 3) == array.fh.ww + 3);
-        Assert.Equal(2.5, buffer[2]);
+        Assert.Equal(2.5, buffer[3]);
         Assert.Equal(2.5, *Module1.zu(&array.fh, 3));
+
+        eval_mr* held = &array;
+        double* stored = &value;
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 0, stored));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 5, stored));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.zu(&held->fh, 5));
+        Assert.Equal((0.0, 0.0), (buffer[0], buffer[5]));
     }
 
     [Fact]
     public void PointArrayStoresThePointAtItsIndex()
     {
-        bk* points = stackalloc bk[3];
+        // Points 1 to 3 sit at points[1] to points[3]; points[0] and points[4] lie outside.
+        bk* points = stackalloc bk[5];
         eval_ku array;
         eval_km* inner = (eval_km*)((byte*)&array + 8);
         inner->Lower = 1;
         inner->Upper = 3;
-        inner->Points = points - 1;
+        inner->Points = points;
         bk p;
         Module1.Construct(&p, 1, 2, 3);
         Module1.eval_a(&array, 2, &p);
-        Assert.Equal((1.0, 2.0, 3.0), (Module1.GetX(points + 1), Module1.GetY(points + 1), Module1.GetZ(points + 1)));
+        Assert.Equal((1.0, 2.0, 3.0), (Module1.GetX(points + 2), Module1.GetY(points + 2), Module1.GetZ(points + 2)));
+
+        eval_ku* held = &array;
+        bk* point = &p;
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 0, point));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 4, point));
+        Assert.Equal((0.0, 0.0), (Module1.GetX(points), Module1.GetX(points + 4)));
     }
 
     [Fact]

@@ -112,6 +112,12 @@ public unsafe class ViewerTests
         Module1.eval_u(viewer);
         Assert.True(Module1.eval_f(viewer));
 
+        // A rectangle dragged from its lower right corner to its upper left is the same rectangle.
+        Module1.eval_b(viewer, 100, 100, 0, 0);
+        Assert.True(Module1.eval_f(viewer));
+        Module1.eval_a(viewer, 100, 100, 0, 0);
+        Assert.False(Module1.eval_f(viewer));
+
         Module1.eval_t(viewer);
         Assert.Equal(1, Context(viewer)->ViewerUpdates);
     }
