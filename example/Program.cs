@@ -4,16 +4,16 @@ using System;
 
 unsafe
 {
-    eval_pf* viewer = Module1.Construct((eval_pf*)Module1.eval_a((uint)sizeof(eval_pf)));
-    Module1.eval_r(viewer);
-    Module1.eval_k(viewer, 255, 51, 0);
-    Module1.eval_d(viewer, 0, 0, 60, 40);
-    Module1.eval_a(viewer, 120, 80);
-    Module1.eval_v(viewer);
+    Viewer* viewer = Module1.Construct((Viewer*)Module1.eval_a((uint)sizeof(Viewer)));
+    Module1.TopView(viewer);
+    Module1.SetBackgroundColor(viewer, 255, 51, 0);
+    Module1.Zoom(viewer, 0, 0, 60, 40);
+    Module1.MoveTo(viewer, 120, 80);
+    Module1.Select(viewer);
 
-    Console.WriteLine($"version: {Module1.eval_h(viewer)}");
-    Console.WriteLine($"scale: {Module1.eval_k(viewer)}");
-    Console.WriteLine($"object selected: {Module1.eval_f(viewer)}");
-    eval_a9* view = Module1.eval_a(&viewer->d8);
+    Console.WriteLine($"version: {Module1.GetVersion(viewer)}");
+    Console.WriteLine($"scale: {Module1.GetScale(viewer)}");
+    Console.WriteLine($"object selected: {Module1.IsObjectSelected(viewer)}");
+    View* view = Module1.GetView(&viewer->View);
     Console.WriteLine($"view: projection {view->Projection}, background ({view->Red:0.##}, {view->Green:0.##}, {view->Blue:0.##})");
 }

@@ -5,7 +5,7 @@ internal partial class Module1
 	/// eval_c(obj) differs from kind and 0 when they match. So 1 means vq gave 0 and the kind is
 	/// not the expected one.
 	/// </summary>
-	internal static unsafe uint eval_t(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_t(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -35,19 +35,19 @@ internal partial class Module1
 		Module1.Destroy((eval_ar*)obj);
 	}
 
-	internal static unsafe eval_an* xr(eval_hp* obj)
+	internal static unsafe TypeHandle* xr(eval_hp* obj)
 	{
-		eval_an* ptr = Module1.eval_lw();
+		TypeHandle* ptr = Module1.eval_lw();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_hp* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_hp* obj, TypeHandle* type)
 	{
 		uint result;
-		// Returns 0 only when both calls give 0. The eval_a call on obj runs only when uv gives 0
-		// for the eval_lw() descriptor against type. If uv is nonzero, the result is 1 without
+		// Returns 0 only when both calls give 0. The eval_a call on obj runs only when IsSame gives 0
+		// for the eval_lw() descriptor against type. If IsSame is nonzero, the result is 1 without
 		// consulting obj.
-		if (Module1.uv((eval_am*)Module1.eval_lw(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_lw(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -83,9 +83,9 @@ internal partial class Module1
 
 	internal static unsafe eval_kw* xq(eval_b3* obj)
 	{
-		// uw works on the eval_am view, and its result is cast to eval_kw without a check. The
-		// caller must pass an eval_b3 whose uw result really is an eval_kw.
-		eval_kw* ptr = (eval_kw*)Module1.uw((eval_am*)obj);
+		// GetObject works on the Handle view, and its result is cast to eval_kw without a check. The
+		// caller must pass an eval_b3 whose GetObject result really is an eval_kw.
+		eval_kw* ptr = (eval_kw*)Module1.GetObject((Handle*)obj);
 		return ptr;
 	}
 
@@ -110,7 +110,7 @@ internal partial class Module1
 		// eval_a(other) is evaluated first, and its result is passed to the two-argument eval_a on
 		// obj. obj is returned, so the call can be used as an expression or chained. The per-type
 		// overloads below all follow this order.
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_hk* result = obj;
 		return result;
 	}
@@ -119,7 +119,7 @@ internal partial class Module1
 	/// Same rule as eval_t. The lettered variants from eval_r down to eval_c repeat it line for
 	/// line, so a change to the rule has to be made in each.
 	/// </summary>
-	internal static unsafe uint eval_s(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_s(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -150,17 +150,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* xu(eval_hl* obj)
+	internal static unsafe TypeHandle* xu(eval_hl* obj)
 	{
-		eval_an* ptr = Module1.eval_lp();
+		TypeHandle* ptr = Module1.eval_lp();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_hl* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_hl* obj, TypeHandle* type)
 	{
 		uint result;
 		// Same two-step rule as the eval_hp overload, here against eval_lp(), which xu returns.
-		if (Module1.uv((eval_am*)Module1.eval_lp(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_lp(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -196,12 +196,12 @@ internal partial class Module1
 
 	internal static unsafe eval_kx* eval_a(eval_kx* obj, eval_kx* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_kx* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_r(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_r(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -224,16 +224,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* xw(eval_ky* obj)
+	internal static unsafe TypeHandle* xw(eval_ky* obj)
 	{
-		eval_an* ptr = Module1.eval_li();
+		TypeHandle* ptr = Module1.eval_li();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_ky* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_ky* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_li(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_li(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}	
@@ -251,21 +251,21 @@ internal partial class Module1
 
 	internal static unsafe eval_gc* eval_a(eval_gc* obj, eval_gc* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_gc* result = obj;
 		return result;
 	}
 
-	internal static unsafe eval_an* xy(eval_gd* obj)
+	internal static unsafe TypeHandle* xy(eval_gd* obj)
 	{
-		eval_an* ptr = Module1.eval_lb();
+		TypeHandle* ptr = Module1.eval_lb();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_gd* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_gd* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_lb(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_lb(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -283,12 +283,12 @@ internal partial class Module1
 
 	internal static unsafe eval_gm* eval_a(eval_gm* obj, eval_gm* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_gm* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_q(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_q(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -311,16 +311,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* ya(eval_gn* obj)
+	internal static unsafe TypeHandle* ya(eval_gn* obj)
 	{
-		eval_an* ptr = Module1.eval_k4();
+		TypeHandle* ptr = Module1.eval_k4();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_gn* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_gn* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_k4(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_k4(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -338,12 +338,12 @@ internal partial class Module1
 
 	internal static unsafe eval_hm* eval_a(eval_hm* obj, eval_hm* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_hm* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_p(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_p(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -366,16 +366,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* yc(eval_hn* obj)
+	internal static unsafe TypeHandle* yc(eval_hn* obj)
 	{
-		eval_an* ptr = Module1.eval_kx();
+		TypeHandle* ptr = Module1.eval_kx();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_hn* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_hn* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_kx(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_kx(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -399,12 +399,12 @@ internal partial class Module1
 
 	internal static unsafe eval_j6* eval_a(eval_j6* obj, eval_j6* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_j6* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_o(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_o(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -427,16 +427,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* ye(eval_j7* obj)
+	internal static unsafe TypeHandle* ye(eval_j7* obj)
 	{
-		eval_an* ptr = Module1.eval_kq();
+		TypeHandle* ptr = Module1.eval_kq();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_j7* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_j7* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_kq(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_kq(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -460,12 +460,12 @@ internal partial class Module1
 
 	internal static unsafe eval_j8* eval_a(eval_j8* obj, eval_j8* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_j8* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_n(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_n(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -488,16 +488,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* yg(eval_j9* obj)
+	internal static unsafe TypeHandle* yg(eval_j9* obj)
 	{
-		eval_an* ptr = Module1.eval_kj();
+		TypeHandle* ptr = Module1.eval_kj();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_j9* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_j9* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_kj(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_kj(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -515,12 +515,12 @@ internal partial class Module1
 
 	internal static unsafe eval_g2* eval_a(eval_g2* obj, eval_g2* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_g2* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_m(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_m(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -543,16 +543,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* yi(eval_g3* obj)
+	internal static unsafe TypeHandle* yi(eval_g3* obj)
 	{
-		eval_an* ptr = Module1.eval_kc();
+		TypeHandle* ptr = Module1.eval_kc();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_g3* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_g3* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_kc(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)	
+		if (Module1.IsSame((Handle*)Module1.eval_kc(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)	
 		{
 			result = 0U;
 		}
@@ -570,12 +570,12 @@ internal partial class Module1
 
 	internal static unsafe eval_g0* eval_a(eval_g0* obj, eval_g0* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_g0* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_l(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_l(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -598,16 +598,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* yk(eval_g1* obj)
+	internal static unsafe TypeHandle* yk(eval_g1* obj)
 	{
-		eval_an* ptr = Module1.eval_j5();
+		TypeHandle* ptr = Module1.eval_j5();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_g1* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_g1* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_j5(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_j5(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -633,12 +633,12 @@ internal partial class Module1
 
 	internal static unsafe eval_g4* eval_a(eval_g4* obj, eval_g4* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_g4* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_k(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_k(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -666,16 +666,16 @@ internal partial class Module1
 		Module1.eval_a(obj);
 	}
 
-	internal static unsafe eval_an* ym(eval_g5* obj)
+	internal static unsafe TypeHandle* ym(eval_g5* obj)
 	{
-		eval_an* ptr = Module1.eval_jy();
+		TypeHandle* ptr = Module1.eval_jy();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_g5* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_g5* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_jy(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_jy(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -693,7 +693,7 @@ internal partial class Module1
 
 	internal static unsafe eval_ge* eval_a(eval_ge* obj, eval_ge* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_ge* result = obj;
 		return result;
 	}
@@ -708,16 +708,16 @@ internal partial class Module1
 		Module1.eval_a((eval_ih*)obj);
 	}
 
-	internal static unsafe eval_an* yo(eval_gf* obj)
+	internal static unsafe TypeHandle* yo(eval_gf* obj)
 	{
-		eval_an* ptr = Module1.eval_jr();
+		TypeHandle* ptr = Module1.eval_jr();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_gf* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_gf* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_jr(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_jr(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -748,21 +748,21 @@ internal partial class Module1
 
 	internal static unsafe eval_lh* eval_a(eval_lh* obj, eval_lh* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_lh* result = obj;
 		return result;
 	}
 
-	internal static unsafe eval_an* yq(eval_li* obj)
+	internal static unsafe TypeHandle* yq(eval_li* obj)
 	{
-		eval_an* ptr = Module1.eval_jk();
+		TypeHandle* ptr = Module1.eval_jk();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_li* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_li* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_jk(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_jk(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -780,12 +780,12 @@ internal partial class Module1
 
 	internal static unsafe eval_gu* eval_a(eval_gu* obj, eval_gu* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_gu* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_j(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_j(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -858,16 +858,16 @@ internal partial class Module1
 		Module1.eval_b((eval_as*)obj);
 	}
 
-	internal static unsafe eval_an* yt(eval_gv* obj)
+	internal static unsafe TypeHandle* yt(eval_gv* obj)
 	{
-		eval_an* ptr = Module1.eval_jd();
+		TypeHandle* ptr = Module1.eval_jd();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_gv* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_gv* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_jd(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_jd(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -910,7 +910,7 @@ internal partial class Module1
 
 	internal static unsafe eval_f6* eval_a(eval_f6* obj, eval_f6* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_f6* result = obj;
 		return result;
 	}
@@ -925,23 +925,23 @@ internal partial class Module1
 
 	internal static unsafe eval_fr* eval_a(eval_fr* obj, eval_fr* other)
 	{
-		// Unlike the eval_am overloads, other is forwarded directly as eval_cb without first
+		// Unlike the Handle overloads, other is forwarded directly as eval_cb without first
 		// passing through the one-argument eval_a.
 		Module1.eval_a((eval_cb*)obj, (eval_cb*)other);
 		eval_fr* result = obj;
 		return result;
 	}
 
-	internal static unsafe eval_an* yv(eval_f7* obj)
+	internal static unsafe TypeHandle* yv(eval_f7* obj)
 	{
-		eval_an* ptr = Module1.eval_i6();
+		TypeHandle* ptr = Module1.eval_i6();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_f7* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_f7* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_i6(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_i6(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -959,12 +959,12 @@ internal partial class Module1
 
 	internal static unsafe eval_gs* eval_a(eval_gs* obj, eval_gs* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_gs* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_i(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_i(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -987,16 +987,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* yx(eval_gt* obj)
+	internal static unsafe TypeHandle* yx(eval_gt* obj)
 	{
-		eval_an* ptr = Module1.eval_iz();
+		TypeHandle* ptr = Module1.eval_iz();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_gt* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_gt* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_iz(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_iz(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -1014,12 +1014,12 @@ internal partial class Module1
 
 	internal static unsafe eval_ha* eval_a(eval_ha* obj, eval_ha* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_ha* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_h(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_h(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -1052,16 +1052,16 @@ internal partial class Module1
 		Module1.eval_b((eval_i4*)obj);
 	}
 
-	internal static unsafe eval_an* yz(eval_hb* obj)
+	internal static unsafe TypeHandle* yz(eval_hb* obj)
 	{
-		eval_an* ptr = Module1.eval_is();
+		TypeHandle* ptr = Module1.eval_is();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_hb* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_hb* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_is(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_is(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -1079,12 +1079,12 @@ internal partial class Module1
 
 	internal static unsafe eval_g8* eval_a(eval_g8* obj, eval_g8* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_g8* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_g(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_g(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -1107,16 +1107,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* zb(eval_g9* obj)
+	internal static unsafe TypeHandle* zb(eval_g9* obj)
 	{
-		eval_an* ptr = Module1.eval_il();
+		TypeHandle* ptr = Module1.eval_il();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_g9* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_g9* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_il(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_il(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -1134,12 +1134,12 @@ internal partial class Module1
 
 	internal static unsafe eval_hs* eval_a(eval_hs* obj, eval_hs* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_hs* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_f(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_f(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -1192,16 +1192,16 @@ internal partial class Module1
 		Module1.eval_b((eval_iv*)obj);
 	}
 
-	internal static unsafe eval_an* zd(eval_ht* obj)
+	internal static unsafe TypeHandle* zd(eval_ht* obj)
 	{
-		eval_an* ptr = Module1.eval_ie();
+		TypeHandle* ptr = Module1.eval_ie();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_ht* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_ht* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_ie(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_ie(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -1227,10 +1227,10 @@ internal partial class Module1
 	internal static unsafe uint xg(eval_cb* obj, eval_cb* other)
 	{
 		uint result;
-		// Returns 1 only when uv gives nonzero for the two objects and the eval_b9 parts at offset
-		// 4 also compare nonzero. When uv gives 0, the second comparison is skipped and the result
+		// Returns 1 only when IsSame gives nonzero for the two objects and the eval_b9 parts at offset
+		// 4 also compare nonzero. When IsSame gives 0, the second comparison is skipped and the result
 		// is 0.
-		if (Module1.uv((eval_am*)obj, (eval_am*)other) != 0 && Module1.vg((eval_b9*)((nint)obj+ 4), (eval_b9*)((nint)other+ 4)) != 0U)
+		if (Module1.IsSame((Handle*)obj, (Handle*)other) != 0 && Module1.vg((eval_b9*)((nint)obj+ 4), (eval_b9*)((nint)other+ 4)) != 0U)
 		{
 			result = 1U;
 		}
@@ -1256,21 +1256,21 @@ internal partial class Module1
 
 	internal static unsafe eval_l3* eval_a(eval_l3* obj, eval_l3* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_l3* result = obj;
 		return result;
 	}
 
-	internal static unsafe eval_an* zf(eval_l4* obj)
+	internal static unsafe TypeHandle* zf(eval_l4* obj)
 	{
-		eval_an* ptr = Module1.eval_h7();
+		TypeHandle* ptr = Module1.eval_h7();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_l4* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_l4* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_h7(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type) == 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_h7(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type) == 0U)
 		{
 			result = 0U;
 		}
@@ -1288,12 +1288,12 @@ internal partial class Module1
 
 	internal static unsafe eval_gw* eval_a(eval_gw* obj, eval_gw* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_gw* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_e(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_e(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -1316,16 +1316,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* zh(eval_gx* obj)
+	internal static unsafe TypeHandle* zh(eval_gx* obj)
 	{
-		eval_an* ptr = Module1.eval_h0();
+		TypeHandle* ptr = Module1.eval_h0();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_gx* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_gx* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_h0(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_h0(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -1343,7 +1343,7 @@ internal partial class Module1
 
 	internal static unsafe eval_gi* eval_a(eval_gi* obj, eval_gi* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_gi* result = obj;
 		return result;
 	}
@@ -1358,9 +1358,9 @@ internal partial class Module1
 
 	internal static unsafe eval_ku* eval_a(eval_kl* obj)
 	{
-		// Mirrors xq: uw's result is cast to eval_ku unchecked, so the stored object must really
+		// Mirrors xq: GetObject's result is cast to eval_ku unchecked, so the stored object must really
 		// be an eval_ku.
-		eval_ku* ptr = (eval_ku*)Module1.uw((eval_am*)obj);
+		eval_ku* ptr = (eval_ku*)Module1.GetObject((Handle*)obj);
 		return ptr;
 	}
 
@@ -1396,16 +1396,16 @@ internal partial class Module1
 		Module1.Destroy((eval_ar*)obj);
 	}
 
-	internal static unsafe eval_an* zl(eval_gj* obj)
+	internal static unsafe TypeHandle* zl(eval_gj* obj)
 	{
-		eval_an* ptr = Module1.eval_ht();
+		TypeHandle* ptr = Module1.eval_ht();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_gj* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_gj* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_ht(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_ht(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -1423,12 +1423,12 @@ internal partial class Module1
 
 	internal static unsafe eval_gk* eval_a(eval_gk* obj, eval_gk* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_gk* result = obj;
 		return result;
 	}
 
-	internal static unsafe uint eval_d(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_d(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)
@@ -1451,16 +1451,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe eval_an* zn(eval_gl* obj)
+	internal static unsafe TypeHandle* zn(eval_gl* obj)
 	{
-		eval_an* ptr = Module1.eval_hm();
+		TypeHandle* ptr = Module1.eval_hm();
 		return ptr;
 	}
 
-	internal static unsafe uint eval_a(eval_gl* obj, eval_an* type)
+	internal static unsafe uint eval_a(eval_gl* obj, TypeHandle* type)
 	{
 		uint result;
-		if (Module1.uv((eval_am*)Module1.eval_hm(), (eval_am*)type) == 0 && Module1.eval_a((eval_al*)obj, type)== 0U)
+		if (Module1.IsSame((Handle*)Module1.eval_hm(), (Handle*)type) == 0 && Module1.eval_a((Transient*)obj, type)== 0U)
 		{
 			result = 0U;
 		}
@@ -1478,7 +1478,7 @@ internal partial class Module1
 
 	internal static unsafe eval_he* eval_a(eval_he* obj, eval_he* other)
 	{
-		Module1.eval_a((eval_am*)obj, Module1.eval_a((eval_am*)other));
+		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
 		eval_he* result = obj;
 		return result;
 	}
@@ -1487,7 +1487,7 @@ internal partial class Module1
 	/// This two-argument eval_c is a separate overload from the one-argument eval_c(obj) it calls,
 	/// whose result is compared with kind.
 	/// </summary>
-	internal static unsafe uint eval_c(eval_cb* obj, eval_w kind)
+	internal static unsafe uint eval_c(eval_cb* obj, ShapeKind kind)
 	{
 		uint result;
 		if (Module1.vq(obj) != 0U)

@@ -7,9 +7,9 @@ internal unsafe partial class Module1
     /// A_0 is not used. The result comes from eval_hf() alone, so every argument yields the same
     /// pointer.
     /// </summary>
-    internal static eval_an* zp(eval_hf* A_0)
+    internal static TypeHandle* zp(eval_hf* A_0)
     {
-        eval_an* result2 = eval_hf();
+        TypeHandle* result2 = eval_hf();
         return result2;
     }
 
@@ -17,10 +17,10 @@ internal unsafe partial class Module1
     /// Returns 1 if either test is nonzero. The || stops after the first test when it is nonzero,
     /// so A_0 is then never passed to eval_a.
     /// </summary>
-    internal static uint eval_a(eval_hf* A_0, eval_an* A_1)
+    internal static uint eval_a(eval_hf* A_0, TypeHandle* A_1)
     {
         uint result = 0u;
-        if (uv((eval_am*)eval_hf(), (eval_am*)A_1) != 0 || eval_a((eval_al*)A_0, A_1) != 0)
+        if (IsSame((Handle*)eval_hf(), (Handle*)A_1) != 0 || eval_a((Transient*)A_0, A_1) != 0)
         {
             result = 1u;
         }
@@ -38,7 +38,7 @@ internal unsafe partial class Module1
     {
         // C# evaluates the arguments left to right, so the cast of A_0 happens before eval_a runs
         // on A_1. A_0 is returned so calls can be chained.
-        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        Assign((Handle*)A_0, GetTransient((Handle*)A_1));
         return A_0;
     }
 
@@ -46,7 +46,7 @@ internal unsafe partial class Module1
     /// The result is 0 whenever vq(A_0) is nonzero. Otherwise it is 1 exactly when eval_c(A_0)
     /// differs from A_1, and 0 when they match.
     /// </summary>
-    internal static uint eval_b(eval_cb* A_0, eval_w A_1)
+    internal static uint eval_b(eval_cb* A_0, ShapeKind A_1)
     {
         uint result = 0u;
         if (vq(A_0) == 0)
@@ -71,16 +71,16 @@ internal unsafe partial class Module1
     /// <summary>
     /// A_0 is not used here either. The result comes from eval_g8() alone.
     /// </summary>
-    internal static eval_an* zr(eval_hd* A_0)
+    internal static TypeHandle* zr(eval_hd* A_0)
     {
-        eval_an* result2 = eval_g8();
+        TypeHandle* result2 = eval_g8();
         return result2;
     }
 
-    internal static uint eval_a(eval_hd* A_0, eval_an* A_1)
+    internal static uint eval_a(eval_hd* A_0, TypeHandle* A_1)
     {
         uint result = 0u;
-        if (uv((eval_am*)eval_g8(), (eval_am*)A_1) != 0 || eval_a((eval_al*)A_0, A_1) != 0)
+        if (IsSame((Handle*)eval_g8(), (Handle*)A_1) != 0 || eval_a((Transient*)A_0, A_1) != 0)
         {
             result = 1u;
         }
@@ -108,23 +108,23 @@ internal unsafe partial class Module1
 
     internal static eval_fd* eval_a(eval_fd* A_0, eval_fd* A_1)
     {
-        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        Assign((Handle*)A_0, GetTransient((Handle*)A_1));
         return A_0;
     }
 
     internal static eval_fd* eval_a(eval_fd* A_0, eval_mq* A_1)
     {
-        eval_a((eval_am*)A_0, (eval_al*)A_1);
+        Assign((Handle*)A_0, (Transient*)A_1);
         return A_0;
     }
 
     /// <summary>
-    /// The pointer from uw is cast to eval_mq* without any type check. The other single-argument
-    /// accessors that call uw follow the same pattern.
+    /// The pointer from GetObject is cast to eval_mq* without any type check. The other single-argument
+    /// accessors that call GetObject follow the same pattern.
     /// </summary>
     internal static eval_mq* eval_a(eval_fd* A_0)
     {
-        eval_mq* result2 = (eval_mq*)uw((eval_am*)A_0);
+        eval_mq* result2 = (eval_mq*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -178,13 +178,13 @@ internal unsafe partial class Module1
 
     internal static eval_kq* eval_a(eval_kq* A_0, eval_mr* A_1)
     {
-        eval_a((eval_am*)A_0, (eval_al*)A_1);
+        Assign((Handle*)A_0, (Transient*)A_1);
         return A_0;
     }
 
     internal static eval_mr* zt(eval_kq* A_0)
     {
-        eval_mr* result2 = (eval_mr*)uw((eval_am*)A_0);
+        eval_mr* result2 = (eval_mr*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -300,13 +300,13 @@ internal unsafe partial class Module1
 
     internal static eval_my* eval_a(eval_mx* A_0)
     {
-        eval_my* result2 = (eval_my*)uw((eval_am*)A_0);
+        eval_my* result2 = (eval_my*)GetObject((Handle*)A_0);
         return result2;
     }
 
     internal static eval_mz* eval_a(eval_la* A_0)
     {
-        eval_mz* result2 = (eval_mz*)uw((eval_am*)A_0);
+        eval_mz* result2 = (eval_mz*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -318,7 +318,7 @@ internal unsafe partial class Module1
 
     internal static eval_m0* eval_a(eval_lb* A_0)
     {
-        eval_m0* result2 = (eval_m0*)uw((eval_am*)A_0);
+        eval_m0* result2 = (eval_m0*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -363,7 +363,7 @@ internal unsafe partial class Module1
 
     internal static eval_jw* eval_a(eval_jw* A_0, eval_jw* A_1)
     {
-        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        Assign((Handle*)A_0, GetTransient((Handle*)A_1));
         return A_0;
     }
 
@@ -401,7 +401,7 @@ internal unsafe partial class Module1
 
     internal static eval_kt* zk(eval_kn* A_0)
     {
-        eval_kt* result2 = (eval_kt*)uw((eval_am*)A_0);
+        eval_kt* result2 = (eval_kt*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
     /// This has the same body as eval_b(eval_cb*, eval_w), so the two overloads give identical
     /// results for identical arguments.
     /// </summary>
-    internal static uint eval_a(eval_cb* A_0, eval_w A_1)
+    internal static uint eval_a(eval_cb* A_0, ShapeKind A_1)
     {
         uint result = 0u;
         if (vq(A_0) == 0)
@@ -473,20 +473,20 @@ internal unsafe partial class Module1
 
     internal static eval_il* vw(eval_ib* A_0)
     {
-        eval_il* result2 = (eval_il*)uw((eval_am*)A_0);
+        eval_il* result2 = (eval_il*)GetObject((Handle*)A_0);
         return result2;
     }
 
     internal static eval_nk* eval_b(eval_nk* A_0)
     {
-        eval_c((eval_am*)A_0);
+        eval_c((Handle*)A_0);
         return A_0;
     }
 
     [SpecialName]
     internal static eval_nk* eval_a(eval_nk* A_0, eval_nk* A_1)
     {
-        Assign((eval_am*)A_0, (eval_am*)A_1);
+        Assign((Handle*)A_0, (Handle*)A_1);
         return A_0;
     }
 
@@ -505,7 +505,7 @@ internal unsafe partial class Module1
 
     internal static void eval_a(eval_nk* A_0)
     {
-        Destroy((eval_am*)A_0);
+        Destroy((Handle*)A_0);
     }
 
     internal static eval_nm* eval_b(eval_nm* A_0)
@@ -523,13 +523,13 @@ internal unsafe partial class Module1
 
     internal static eval_nm* eval_a(eval_nm* A_0, eval_nm* A_1)
     {
-        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        Assign((Handle*)A_0, GetTransient((Handle*)A_1));
         return A_0;
     }
 
     internal static eval_nn* eval_a(eval_nm* A_0)
     {
-        eval_nn* result2 = (eval_nn*)uw((eval_am*)A_0);
+        eval_nn* result2 = (eval_nn*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -540,7 +540,7 @@ internal unsafe partial class Module1
 
     internal static eval_no* eval_b(eval_no* A_0)
     {
-        eval_c((eval_am*)A_0);
+        eval_c((Handle*)A_0);
         return A_0;
     }
 
@@ -552,19 +552,19 @@ internal unsafe partial class Module1
 
     internal static eval_nq* eval_a(eval_nq* A_0, eval_nq* A_1)
     {
-        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        Assign((Handle*)A_0, GetTransient((Handle*)A_1));
         return A_0;
     }
 
     internal static eval_nr* eval_a(eval_nq* A_0)
     {
-        eval_nr* result2 = (eval_nr*)uw((eval_am*)A_0);
+        eval_nr* result2 = (eval_nr*)GetObject((Handle*)A_0);
         return result2;
     }
 
     internal static void eval_a(eval_no* A_0)
     {
-        Destroy((eval_am*)A_0);
+        Destroy((Handle*)A_0);
     }
 
     /// <summary>
@@ -591,13 +591,13 @@ internal unsafe partial class Module1
 
     internal static eval_ns* eval_a(eval_ns* A_0, eval_ns* A_1)
     {
-        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        Assign((Handle*)A_0, GetTransient((Handle*)A_1));
         return A_0;
     }
 
     internal static eval_nt* eval_a(eval_ns* A_0)
     {
-        eval_nt* result2 = (eval_nt*)uw((eval_am*)A_0);
+        eval_nt* result2 = (eval_nt*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -620,13 +620,13 @@ internal unsafe partial class Module1
 
     internal static eval_nx* eval_a(eval_nw* A_0)
     {
-        eval_nx* result2 = (eval_nx*)uw((eval_am*)A_0);
+        eval_nx* result2 = (eval_nx*)GetObject((Handle*)A_0);
         return result2;
     }
 
     internal static eval_nz* eval_a(eval_ny* A_0)
     {
-        eval_nz* result2 = (eval_nz*)uw((eval_am*)A_0);
+        eval_nz* result2 = (eval_nz*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -653,7 +653,7 @@ internal unsafe partial class Module1
 
     internal static eval_n2* eval_a(eval_n1* A_0)
     {
-        eval_n2* result2 = (eval_n2*)uw((eval_am*)A_0);
+        eval_n2* result2 = (eval_n2*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -688,7 +688,7 @@ internal unsafe partial class Module1
 
     internal static eval_n8* eval_a(eval_n7* A_0)
     {
-        eval_n8* result2 = (eval_n8*)uw((eval_am*)A_0);
+        eval_n8* result2 = (eval_n8*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -811,13 +811,13 @@ internal unsafe partial class Module1
 
     internal static eval_f2* eval_a(eval_f2* A_0, eval_f2* A_1)
     {
-        eval_a((eval_am*)A_0, eval_a((eval_am*)A_1));
+        Assign((Handle*)A_0, GetTransient((Handle*)A_1));
         return A_0;
     }
 
     internal static eval_f3* vm(eval_f2* A_0)
     {
-        eval_f3* result2 = (eval_f3*)uw((eval_am*)A_0);
+        eval_f3* result2 = (eval_f3*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -845,7 +845,7 @@ internal unsafe partial class Module1
 
     internal static eval_o1* eval_a(eval_o0* A_0)
     {
-        eval_o1* result2 = (eval_o1*)uw((eval_am*)A_0);
+        eval_o1* result2 = (eval_o1*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -866,7 +866,7 @@ internal unsafe partial class Module1
 
     internal static eval_o6* eval_a(eval_o5* A_0)
     {
-        eval_o6* result2 = (eval_o6*)uw((eval_am*)A_0);
+        eval_o6* result2 = (eval_o6*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -895,18 +895,18 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The size goes to aan unchanged, including zero. Every one-argument uint helper from eval_a
+    /// The size goes to Allocate unchanged, including zero. Every one-argument uint helper from eval_a
     /// through eval_ac in this class has this same body.
     /// </summary>
     internal static void* eval_ac(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_ab(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
@@ -918,7 +918,7 @@ internal unsafe partial class Module1
 
     internal static eval_pc* eval_a(eval_pb* A_0)
     {
-        eval_pc* result2 = (eval_pc*)uw((eval_am*)A_0);
+        eval_pc* result2 = (eval_pc*)GetObject((Handle*)A_0);
         return result2;
     }
 
@@ -930,181 +930,181 @@ internal unsafe partial class Module1
 
     internal static eval_pe* eval_a(eval_pd* A_0)
     {
-        eval_pe* result2 = (eval_pe*)uw((eval_am*)A_0);
+        eval_pe* result2 = (eval_pe*)GetObject((Handle*)A_0);
         return result2;
     }
 
     internal static void* eval_aa(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_z(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_y(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_x(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_w(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_v(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_u(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_t(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_s(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_r(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_q(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_p(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_o(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_n(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_m(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_l(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_k(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_j(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_i(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_h(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_g(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_f(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_e(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_d(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static void* eval_c(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static eval_j9* eval_a(eval_j8* A_0)
     {
-        eval_j9* result2 = (eval_j9*)uw((eval_am*)A_0);
+        eval_j9* result2 = (eval_j9*)GetObject((Handle*)A_0);
         return result2;
     }
 
     internal static void* eval_b(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
     internal static eval_j7* eval_a(eval_j6* A_0)
     {
-        eval_j7* result2 = (eval_j7*)uw((eval_am*)A_0);
+        eval_j7* result2 = (eval_j7*)GetObject((Handle*)A_0);
         return result2;
     }
 
     internal static void* eval_a(uint A_0)
     {
-        void* result2 = aan(A_0);
+        void* result2 = Allocate(A_0);
         return result2;
     }
 
@@ -1128,7 +1128,7 @@ internal unsafe partial class Module1
         Destroy((eval_a3*)A_0);
     }
 
-    internal static void eval_b(eval_br* A_0)
+    internal static void eval_b(InteractiveContextHandle* A_0)
     {
         Destroy((eval_ar*)A_0);
     }
@@ -1179,227 +1179,223 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Every view command from here on is guarded. It acts only when eval_b on the relevant field
+    /// Every view command from here on is guarded. It acts only when IsNull on the relevant field
     /// returns 0, and otherwise returns without doing anything.
     /// </summary>
-    internal static void eval_z(eval_pf* A_0)
+    internal static void Redraw(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)));
+            Redraw(GetView(&viewer->View));
         }
     }
 
-    internal static void eval_y(eval_pf* A_0)
+    internal static void Resize(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            adh(eval_a((eval_a8*)(&A_0->d8)));
+            MustBeResized(GetView(&viewer->View));
         }
     }
 
-    internal static void eval_x(eval_pf* A_0)
+    internal static void Update(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_b(eval_a((eval_a8*)(&A_0->d8)));
+            Update(GetView(&viewer->View));
         }
     }
 
-    internal static void eval_w(eval_pf* A_0)
+    internal static void eval_w(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_b(eval_a((eval_a8*)(&A_0->d8)));
+            Update(GetView(&viewer->View));
         }
     }
 
     /// <summary>
     /// The four ints pass through unchanged, with no range check at this level.
     /// </summary>
-    internal static void eval_d(eval_pf* A_0, int A_1, int A_2, int A_3, int A_4)
+    internal static void Zoom(Viewer* viewer, int x1, int y1, int x2, int y2)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2, A_3, A_4);
+            Zoom(GetView(&viewer->View), x1, y1, x2, y2);
         }
     }
 
-    internal static void eval_c(eval_pf* A_0, int A_1, int A_2, int A_3, int A_4)
+    internal static void WindowFit(Viewer* viewer, int xMin, int yMin, int xMax, int yMax)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_b(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2, A_3, A_4);
+            WindowFit(GetView(&viewer->View), xMin, yMin, xMax, yMax);
         }
     }
 
     /// <summary>
-    /// The fourth argument is fixed at 1.0 here, while eval_b(eval_pf*, int, int) below fixes it at
+    /// The fourth argument is fixed at 1.0 here, while StartRotation below fixes it at
     /// 0.0.
     /// </summary>
-    internal static void eval_d(eval_pf* A_0, int A_1, int A_2)
+    internal static void Pan(Viewer* viewer, int dx, int dy)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2, 1.0);
+            Pan(GetView(&viewer->View), dx, dy, 1.0);
         }
     }
 
-    internal static void eval_c(eval_pf* A_0, int A_1, int A_2)
+    internal static void Rotate(Viewer* viewer, int x, int y)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2);
+            Rotate(GetView(&viewer->View), x, y);
         }
     }
 
-    internal static void eval_b(eval_pf* A_0, int A_1, int A_2)
+    internal static void StartRotation(Viewer* viewer, int x, int y)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_b(eval_a((eval_a8*)(&A_0->d8)), A_1, A_2, 0.0);
+            StartRotation(GetView(&viewer->View), x, y, 0.0);
         }
     }
 
     /// <summary>
-    /// Only d9 is tested here. The address of d8 is passed along without a d8 test of its own,
-    /// unlike the two eval_a overloads below, which test both.
+    /// Only Context is tested here. The address of View is passed along without a View test of its
+    /// own, unlike MoveTo and the rectangle ShiftSelect below, which test both.
     /// </summary>
-    internal static void eval_b(eval_pf* A_0, int A_1, int A_2, int A_3, int A_4)
+    internal static void Select(Viewer* viewer, int xMin, int yMin, int xMax, int yMax)
     {
-        if (eval_b((eval_am*)(&A_0->d9)) == 0)
+        if (IsNull((Handle*)&viewer->Context) == 0)
         {
-            eval_a(eval_a((eval_br*)(&A_0->d9)), A_1, A_2, A_3, A_4, (eval_a8*)(&A_0->d8), 1u);
+            Select(GetContext(&viewer->Context), xMin, yMin, xMax, yMax, &viewer->View, 1u);
         }
     }
 
-    internal static void eval_v(eval_pf* A_0)
+    internal static void Select(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d9)) == 0)
+        if (IsNull((Handle*)&viewer->Context) == 0)
         {
-            // The flag 1 is fixed here, while eval_u passes the same flag to a different overload.
-            eval_a(eval_a((eval_br*)(&A_0->d9)), 1u);
+            // The flag 1 is fixed here, while ShiftSelect passes the same flag to a different overload.
+            Select(GetContext(&viewer->Context), 1u);
         }
     }
 
     /// <summary>
-    /// This runs only when both d9 and d8 pass the eval_b check. d9 is tested first, and the
-    /// &amp;&amp; skips the d8 test when d9 fails.
+    /// This runs only when both Context and View pass the IsNull check. Context is tested first, and
+    /// the &amp;&amp; skips the View test when Context fails.
     /// </summary>
-    internal static void eval_a(eval_pf* A_0, int A_1, int A_2)
+    internal static void MoveTo(Viewer* viewer, int x, int y)
     {
-        if (eval_b((eval_am*)(&A_0->d9)) == 0 && eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->Context) == 0 && IsNull((Handle*)&viewer->View) == 0)
         {
-            // The d8 address is handed over only after its own test has succeeded.
-            eval_a(eval_a((eval_br*)(&A_0->d9)), A_1, A_2, (eval_a8*)(&A_0->d8));
+            // The View address is handed over only after its own test has succeeded.
+            MoveTo(GetContext(&viewer->Context), x, y, &viewer->View);
         }
     }
 
-    internal static void eval_a(eval_pf* A_0, int A_1, int A_2, int A_3, int A_4)
+    internal static void ShiftSelect(Viewer* viewer, int xMin, int yMin, int xMax, int yMax)
     {
-        if (eval_b((eval_am*)(&A_0->d9)) == 0 && eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->Context) == 0 && IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_b(eval_a((eval_br*)(&A_0->d9)), A_1, A_2, A_3, A_4, (eval_a8*)(&A_0->d8), 1u);
+            ShiftSelect(GetContext(&viewer->Context), xMin, yMin, xMax, yMax, &viewer->View, 1u);
         }
     }
 
-    internal static void eval_u(eval_pf* A_0)
+    internal static void ShiftSelect(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d9)) == 0)
+        if (IsNull((Handle*)&viewer->Context) == 0)
         {
-            eval_b(eval_a((eval_br*)(&A_0->d9)), 1u);
+            ShiftSelect(GetContext(&viewer->Context), 1u);
         }
     }
 
-    internal static void eval_t(eval_pf* A_0)
+    internal static void UpdateCurrentViewer(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d9)) == 0)
+        if (IsNull((Handle*)&viewer->Context) == 0)
         {
-            adg(eval_a((eval_br*)(&A_0->d9)));
+            UpdateCurrentViewer(GetContext(&viewer->Context));
         }
     }
 
-    /// <summary>
-    /// The direction constants do not follow the method letter order. eval_s uses Xpos, eval_r
-    /// Zpos, eval_q Ypos, eval_p Xneg, eval_o Yneg, eval_n Zneg and eval_m XposYnegZpos.
-    /// </summary>
-    internal static void eval_s(eval_pf* A_0)
+    internal static void RightView(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Xpos);
+            SetProjection(GetView(&viewer->View), ViewOrientation.Xpos);
         }
     }
 
-    internal static void eval_r(eval_pf* A_0)
+    internal static void TopView(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Zpos);
+            SetProjection(GetView(&viewer->View), ViewOrientation.Zpos);
         }
     }
 
-    internal static void eval_q(eval_pf* A_0)
+    internal static void BackView(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Ypos);
+            SetProjection(GetView(&viewer->View), ViewOrientation.Ypos);
         }
     }
 
-    internal static void eval_p(eval_pf* A_0)
+    internal static void LeftView(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Xneg);
+            SetProjection(GetView(&viewer->View), ViewOrientation.Xneg);
         }
     }
 
-    internal static void eval_o(eval_pf* A_0)
+    internal static void FrontView(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Yneg);
+            SetProjection(GetView(&viewer->View), ViewOrientation.Yneg);
         }
     }
 
-    internal static void eval_n(eval_pf* A_0)
+    internal static void BottomView(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.Zneg);
+            SetProjection(GetView(&viewer->View), ViewOrientation.Zneg);
         }
     }
 
-    internal static void eval_m(eval_pf* A_0)
+    internal static void AxoView(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), global::eval_n.XposYnegZpos);
+            SetProjection(GetView(&viewer->View), ViewOrientation.XposYnegZpos);
         }
     }
 
     /// <summary>
-    /// Both calls always run together and in this order under a single d8 test. The first passes
+    /// Both calls always run together and in this order under a single View test. The first passes
     /// 0.01 with flags 0 and 1, and the second passes 1.0.
     /// </summary>
-    internal static void eval_l(eval_pf* A_0)
+    internal static void FitAll(Viewer* viewer)
     {
-        if (eval_b((eval_am*)(&A_0->d8)) == 0)
+        if (IsNull((Handle*)&viewer->View) == 0)
         {
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), 0.01, 0u, 1u);
-            eval_a(eval_a((eval_a8*)(&A_0->d8)), 1.0);
+            FitAll(GetView(&viewer->View), 0.01, 0u, 1u);
+            FitDepth(GetView(&viewer->View), 1.0);
         }
     }
 
     /// <summary>
-    /// Returns -1 when the d8 test fails, so callers can tell the no-context case apart from a
+    /// Returns -1 when the View test fails, so callers can tell the no-context case apart from a
     /// computed value.
     /// </summary>
-    internal static float eval_k(eval_pf* A_0)
+    internal static float GetScale(Viewer* viewer)
     {
         float result2;
-        if (eval_b((eval_am*)(&A_0->d8)) != 0)
+        if (IsNull((Handle*)&viewer->View) != 0)
         {
             result2 = -1f;
         }
@@ -1407,7 +1403,7 @@ internal unsafe partial class Module1
         {
             // The double from acv is narrowed to float, which keeps about 7 significant digits.
             // For example, 123456789.0 comes back as 123456792.
-            result2 = (float)acv(eval_a((eval_a8*)(&A_0->d8)));
+            result2 = (float)GetScale(GetView(&viewer->View));
         }
 
         return result2;

@@ -16,36 +16,36 @@ internal unsafe partial class Module1
         abc(item);
     }
     [SpecialName]
-    internal static unsafe eval_am* Assign(eval_am* target, eval_am* source)
+    internal static unsafe Handle* Assign(Handle* target, Handle* source)
     {
         *(int*)target = *(int*)source;
-        vz(target);
+        AddReference(target);
         return target;
     }
-    internal static unsafe void Destroy(eval_am* item)
+    internal static unsafe void Destroy(Handle* item)
     {
-        wa(item);
+        RemoveReference(item);
     }
     /// <summary>
-    /// Assignment reuses the eval_am version through a pointer cast. This holds only while eval_an
-    /// begins with the eval_am layout, and the same applies to every forwarding Assign and Destroy
+    /// Assignment reuses the Handle version through a pointer cast. This holds only while TypeHandle
+    /// begins with the Handle layout, and the same applies to every forwarding Assign and Destroy
     /// below.
     /// </summary>
     [SpecialName]
-    internal static unsafe eval_an* Assign(eval_an* target, eval_an* source)
+    internal static unsafe TypeHandle* Assign(TypeHandle* target, TypeHandle* source)
     {
-        Assign((eval_am*)target, (eval_am*)source);
+        Assign((Handle*)target, (Handle*)source);
         return target;
     }
     [SpecialName]
     internal static unsafe eval_ar* Assign(eval_ar* target, eval_ar* source)
     {
-        Assign((eval_am*)target, (eval_am*)source);
+        Assign((Handle*)target, (Handle*)source);
         return target;
     }
     internal static unsafe void Destroy(eval_ar* item)
     {
-        Destroy((eval_am*)item);
+        Destroy((Handle*)item);
     }
     internal static unsafe void Destroy(eval_au* item)
     {
@@ -56,8 +56,8 @@ internal unsafe partial class Module1
         Destroy((eval_ar*)item);
     }
     /// <summary>
-    /// Destruction runs eval_az → eval_ax → eval_ar → eval_am → wa. Each cast assumes the type
-    /// starts with its base's layout, so changing a base changes every type beneath it.
+    /// Destruction runs eval_az → eval_ax → eval_ar → Handle → RemoveReference. Each cast assumes the
+    /// type starts with its base's layout, so changing a base changes every type beneath it.
     /// </summary>
     internal static unsafe void Destroy(eval_az* item)
     {
@@ -78,7 +78,7 @@ internal unsafe partial class Module1
         return target;
     }
     [SpecialName]
-    internal static unsafe eval_a8* Assign(eval_a8* target, eval_a8* source)
+    internal static unsafe ViewHandle* Assign(ViewHandle* target, ViewHandle* source)
     {
         Assign((eval_a7*)target, (eval_a7*)source);
         return target;
@@ -87,7 +87,7 @@ internal unsafe partial class Module1
     {
         Destroy((eval_ar*)item);
     }
-    internal static unsafe void Destroy(eval_a8* item)
+    internal static unsafe void Destroy(ViewHandle* item)
     {
         Destroy((eval_a7*)item);
     }
@@ -412,7 +412,7 @@ internal unsafe partial class Module1
         return result;
     }
     [SpecialName]
-    internal static unsafe eval_br* Assign(eval_br* target, eval_br* source)
+    internal static unsafe InteractiveContextHandle* Assign(InteractiveContextHandle* target, InteractiveContextHandle* source)
     {
         Assign((eval_ar*)target, (eval_ar*)source);
         return target;
@@ -606,14 +606,14 @@ internal unsafe partial class Module1
         return item;
     }
     /// <summary>
-    /// The data pointer comes from the eval_am base of item and is reinterpreted as eval_fj with no
+    /// The data pointer comes from the Handle base of item and is reinterpreted as eval_fj with no
     /// check. Every GetData below follows this pattern with its own result type.
     /// </summary>
     internal static unsafe eval_fj* GetData(eval_fi* item)
     {
         eval_fj* result;
         eval_fj* data;
-        data = (eval_fj*)uw((eval_am*)item);
+        data = (eval_fj*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -626,7 +626,7 @@ internal unsafe partial class Module1
     {
         eval_fl* result;
         eval_fl* data;
-        data = (eval_fl*)uw((eval_am*)item);
+        data = (eval_fl*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -690,7 +690,7 @@ internal unsafe partial class Module1
     {
         eval_fz* result;
         eval_fz* data;
-        data = (eval_fz*)uw((eval_am*)item);
+        data = (eval_fz*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -703,7 +703,7 @@ internal unsafe partial class Module1
     {
         eval_f1* result;
         eval_f1* data;
-        data = (eval_f1*)uw((eval_am*)item);
+        data = (eval_f1*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -749,7 +749,7 @@ internal unsafe partial class Module1
     {
         eval_f5* result;
         eval_f5* data;
-        data = (eval_f5*)uw((eval_am*)item);
+        data = (eval_f5*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -772,7 +772,7 @@ internal unsafe partial class Module1
     {
         eval_f7* result;
         eval_f7* data;
-        data = (eval_f7*)uw((eval_am*)item);
+        data = (eval_f7*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -788,7 +788,7 @@ internal unsafe partial class Module1
     {
         eval_gb* result;
         eval_gb* data;
-        data = (eval_gb*)uw((eval_am*)item);
+        data = (eval_gb*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -807,7 +807,7 @@ internal unsafe partial class Module1
     {
         eval_gd* result;
         eval_gd* data;
-        data = (eval_gd*)uw((eval_am*)item);
+        data = (eval_gd*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -826,7 +826,7 @@ internal unsafe partial class Module1
     {
         eval_gf* result;
         eval_gf* data;
-        data = (eval_gf*)uw((eval_am*)item);
+        data = (eval_gf*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -845,7 +845,7 @@ internal unsafe partial class Module1
     {
         eval_gh* result;
         eval_gh* data;
-        data = (eval_gh*)uw((eval_am*)item);
+        data = (eval_gh*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -864,7 +864,7 @@ internal unsafe partial class Module1
     {
         eval_gj* result;
         eval_gj* data;
-        data = (eval_gj*)uw((eval_am*)item);
+        data = (eval_gj*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
     {
         eval_gl* result;
         eval_gl* data;
-        data = (eval_gl*)uw((eval_am*)item);
+        data = (eval_gl*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -902,7 +902,7 @@ internal unsafe partial class Module1
     {
         eval_gn* result;
         eval_gn* data;
-        data = (eval_gn*)uw((eval_am*)item);
+        data = (eval_gn*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -921,7 +921,7 @@ internal unsafe partial class Module1
     {
         eval_gp* result;
         eval_gp* data;
-        data = (eval_gp*)uw((eval_am*)item);
+        data = (eval_gp*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -940,7 +940,7 @@ internal unsafe partial class Module1
     {
         eval_gr* result;
         eval_gr* data;
-        data = (eval_gr*)uw((eval_am*)item);
+        data = (eval_gr*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -959,7 +959,7 @@ internal unsafe partial class Module1
     {
         eval_gt* result;
         eval_gt* data;
-        data = (eval_gt*)uw((eval_am*)item);
+        data = (eval_gt*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -978,7 +978,7 @@ internal unsafe partial class Module1
     {
         eval_gv* result;
         eval_gv* data;
-        data = (eval_gv*)uw((eval_am*)item);
+        data = (eval_gv*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -997,7 +997,7 @@ internal unsafe partial class Module1
     {
         eval_gx* result;
         eval_gx* data;
-        data = (eval_gx*)uw((eval_am*)item);
+        data = (eval_gx*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1016,7 +1016,7 @@ internal unsafe partial class Module1
     {
         eval_gz* result;
         eval_gz* data;
-        data = (eval_gz*)uw((eval_am*)item);
+        data = (eval_gz*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1035,7 +1035,7 @@ internal unsafe partial class Module1
     {
         eval_g1* result;
         eval_g1* data;
-        data = (eval_g1*)uw((eval_am*)item);
+        data = (eval_g1*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1054,7 +1054,7 @@ internal unsafe partial class Module1
     {
         eval_g3* result;
         eval_g3* data;
-        data = (eval_g3*)uw((eval_am*)item);
+        data = (eval_g3*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1073,7 +1073,7 @@ internal unsafe partial class Module1
     {
         eval_g5* result;
         eval_g5* data;
-        data = (eval_g5*)uw((eval_am*)item);
+        data = (eval_g5*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1092,7 +1092,7 @@ internal unsafe partial class Module1
     {
         eval_g7* result;
         eval_g7* data;
-        data = (eval_g7*)uw((eval_am*)item);
+        data = (eval_g7*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1111,7 +1111,7 @@ internal unsafe partial class Module1
     {
         eval_g9* result;
         eval_g9* data;
-        data = (eval_g9*)uw((eval_am*)item);
+        data = (eval_g9*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1130,7 +1130,7 @@ internal unsafe partial class Module1
     {
         eval_hb* result;
         eval_hb* data;
-        data = (eval_hb*)uw((eval_am*)item);
+        data = (eval_hb*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1149,7 +1149,7 @@ internal unsafe partial class Module1
     {
         eval_hd* result;
         eval_hd* data;
-        data = (eval_hd*)uw((eval_am*)item);
+        data = (eval_hd*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1168,7 +1168,7 @@ internal unsafe partial class Module1
     {
         eval_hf* result;
         eval_hf* data;
-        data = (eval_hf*)uw((eval_am*)item);
+        data = (eval_hf*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1187,7 +1187,7 @@ internal unsafe partial class Module1
     {
         eval_hh* result;
         eval_hh* data;
-        data = (eval_hh*)uw((eval_am*)item);
+        data = (eval_hh*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1206,7 +1206,7 @@ internal unsafe partial class Module1
     {
         eval_hj* result;
         eval_hj* data;
-        data = (eval_hj*)uw((eval_am*)item);
+        data = (eval_hj*)GetObject((Handle*)item);
         result = data;
         return result;
     }
@@ -1225,7 +1225,7 @@ internal unsafe partial class Module1
     {
         eval_hl* result;
         eval_hl* data;
-        data = (eval_hl*)uw((eval_am*)item);
+        data = (eval_hl*)GetObject((Handle*)item);
         result = data;
         return result;
     }

@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 // is one int (the referred object, or -16973824 when empty), and every offset below is one that
 // the Module1 files read. A type that is only ever used through a pointer has no member.
 
-internal enum eval_n { Xpos, Ypos, Zpos, Xneg, Yneg, Zneg, XposYnegZpos }
-internal enum eval_i { Color22 = 22, Color27 = 27, Color229 = 229, Color261 = 261, Color359 = 359, Color412 = 412, Color510 = 510, Color516 = 516 }
-internal enum eval_w { Mode4 = 4 }
+internal enum ViewOrientation { Xpos, Ypos, Zpos, Xneg, Yneg, Zneg, XposYnegZpos }
+internal enum ColorName { Color22 = 22, Color27 = 27, Color229 = 229, Color261 = 261, Color359 = 359, Color412 = 412, Color510 = 510, Color516 = 516 }
+internal enum ShapeKind { Mode4 = 4 }
 internal enum eval_x { }
 internal enum eval_mf { }
 
@@ -14,10 +14,10 @@ internal enum eval_mf { }
 /// The viewer: the view handle at byte 4 and the interactive context handle at byte 8.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 12)]
-internal struct eval_pf
+internal struct Viewer
 {
-    [FieldOffset(4)] internal eval_a8 d8;
-    [FieldOffset(8)] internal eval_br d9;
+    [FieldOffset(4)] internal ViewHandle View;
+    [FieldOffset(8)] internal InteractiveContextHandle Context;
 }
 
 /// <summary>
@@ -46,17 +46,17 @@ internal unsafe struct eval_fg { internal eval_fg* fg; }
 internal struct eval_mq { internal eval_fg fg; }
 internal unsafe struct eval_e8 { internal eval_fg* e8; }
 
-// Handles: the Construct, Assign and Destroy chains of Module1.cs end in eval_am.
+// Handles: the Construct, Assign and Destroy chains of Module1.cs end in Handle.
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_a1 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_a3 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_a4 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_a5 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_a6 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_a7 { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_a8 { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ViewHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_ai { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_am { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_an { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct Handle { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct TypeHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_ar { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_au { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_aw { }
@@ -74,7 +74,7 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_b9 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_bo { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_bp { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_br { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct InteractiveContextHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_bs { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_bu { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_bw { }
@@ -261,7 +261,7 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 internal struct eval_a0 { }
 internal struct eval_a2 { }
 internal struct eval_ah { }
-internal struct eval_al { }
+internal struct Transient { }
 internal struct eval_as { }
 internal struct eval_at { }
 internal struct eval_av { }

@@ -2,34 +2,32 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-	//Methods
-	internal static void eval_j(eval_pf* self)
+	internal static void Reset(Viewer* self)
 	{
-		// Calls eval_a with 1u only when eval_b on the member at offset 4 returns 0. Otherwise it
-		// does nothing.
-		if (eval_b((eval_am*)((byte*)self + 4)) == 0u)
+		// Resets the view with 1u only when IsNull on View returns 0. Otherwise it does nothing.
+		if (IsNull((Handle*)&self->View) == 0u)
 		{
-			eval_a(eval_a((eval_a8*)((byte*)self + 4)), 1u);
+			Reset(GetView(&self->View), 1u);
 		}
 	}
 
 	/// <summary>
 	/// Scales 0–255 channel values to 0.0–1.0 by dividing by 255.0. For example, 255 gives 1.0 and
-	/// 51 gives 0.2. Values outside 0–255 are not clamped. Nothing is passed on unless eval_b on
-	/// the member at offset 4 returns 0.
+	/// 51 gives 0.2. Values outside 0–255 are not clamped. Nothing is passed on unless IsNull on
+	/// View returns 0.
 	/// </summary>
-	internal static void eval_k(eval_pf* self, int red, int green, int blue)
+	internal static void SetBackgroundColor(Viewer* self, int red, int green, int blue)
 	{
-		if (eval_b((eval_am*)((byte*)self + 4)) == 0u)
+		if (IsNull((Handle*)&self->View) == 0u)
 		{
-			eval_a(eval_a((eval_a8*)((byte*)self + 4)), 0, (double)red / 255.0, (double)green / 255.0, (double)blue / 255.0);
+			SetBackgroundColor(GetView(&self->View), 0, red / 255.0, green / 255.0, blue / 255.0);
 		}
 	}
 
 	/// <summary>
 	/// Returns the fixed 6.5f and never reads self.
 	/// </summary>
-	internal static float eval_h(eval_pf* self)
+	internal static float GetVersion(Viewer* self)
 	{
 		float result;
 		result = 6.5f;
@@ -172,22 +170,22 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Returns false without calling acw when eval_b on the member at offset 8 is nonzero.
-	/// Otherwise acw runs first, and only then is the result read back from the same member. The
+	/// Returns false without calling InitSelected when IsNull on Context is nonzero. Otherwise
+	/// InitSelected runs first, and only then is the result read back from the same member. The
 	/// returned bool reflects the state after that call.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool eval_f(eval_pf* self)
+	internal static bool IsObjectSelected(Viewer* self)
 	{
 		bool result;
-		if (eval_b((eval_am*)((byte*)self + 8)) != 0u)
+		if (IsNull((Handle*)&self->Context) != 0u)
 		{
 			result = false;
 		}
 		else
 		{
-			acw(eval_a((eval_br*)((byte*)self + 8)));
-			result = eval_a(eval_a((eval_br*)((byte*)self + 8))) != 0u;
+			InitSelected(GetContext(&self->Context));
+			result = MoreSelected(GetContext(&self->Context)) != 0u;
 		}
 		return result;
 	}
@@ -195,14 +193,14 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Returns 1 and reads nothing.
 	/// </summary>
-	internal static int eval_c(eval_pf* self)
+	internal static int eval_c(Viewer* self)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_b(eval_pf* self)
+	internal static int eval_b(Viewer* self)
 	{
 		int result;
 		result = 1;
@@ -225,14 +223,14 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Always returns 1, whatever the value. The two settings are applied in this order to the
-	/// member at offset 8, and value is never read.
+	/// Always returns 1, whatever the value. The two settings are applied in this order to
+	/// Context, and value is never read.
 	/// </summary>
-	internal static int eval_ao(eval_pf* self, int value)
+	internal static int eval_ao(Viewer* self, int value)
 	{
 		int result;
-		eval_a(eval_a((eval_br*)((byte*)self + 8)), 1u, 1u, 0u, 0u);
-		eval_a(eval_a((eval_br*)((byte*)self + 8)), global::eval_w.Mode4);
+		OpenLocalContext(GetContext(&self->Context), 1u, 1u, 0u, 0u);
+		Activate(GetContext(&self->Context), ShapeKind.Mode4);
 		result = 1;
 		return result;
 	}
@@ -358,7 +356,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Stores the same value in both eval_awi and eval_aps, so the two stay equal after every call.
 	/// </summary>
-	internal static void eval_af(eval_pf* self, int value)
+	internal static void eval_af(Viewer* self, int value)
 	{
 		eval_awi = value;
 		eval_aps = value;
@@ -369,7 +367,7 @@ internal unsafe partial class Module1
 	/// Both 0–9 and 10–19 store 0. A value below 0 or at 100 and above matches no band and leaves
 	/// eval_apv holding its previous colour.
 	/// </summary>
-	internal static void eval_ae(eval_pf* self, int value)
+	internal static void eval_ae(Viewer* self, int value)
 	{
 		if (value >= 0 && value < 10)
 		{
@@ -381,35 +379,35 @@ internal unsafe partial class Module1
 		}
 		else if (value >= 20 && value < 30)
 		{
-			eval_apv = global::eval_i.Color412;
+			eval_apv = ColorName.Color412;
 		}
 		else if (value >= 30 && value < 40)
 		{
-			eval_apv = global::eval_i.Color359;
+			eval_apv = ColorName.Color359;
 		}
 		else if (value >= 40 && value < 50)
 		{
-			eval_apv = global::eval_i.Color510;
+			eval_apv = ColorName.Color510;
 		}
 		else if (value >= 50 && value < 60)
 		{
-			eval_apv = global::eval_i.Color229;
+			eval_apv = ColorName.Color229;
 		}
 		else if (value >= 60 && value < 70)
 		{
-			eval_apv = global::eval_i.Color22;
+			eval_apv = ColorName.Color22;
 		}
 		else if (value >= 70 && value < 80)
 		{
-			eval_apv = global::eval_i.Color261;
+			eval_apv = ColorName.Color261;
 		}
 		else if (value >= 80 && value < 90)
 		{
-			eval_apv = global::eval_i.Color27;
+			eval_apv = ColorName.Color27;
 		}
 		else if (value >= 90 && value < 100)
 		{
-			eval_apv = global::eval_i.Color516;
+			eval_apv = ColorName.Color516;
 		}
 	}
 
@@ -417,7 +415,7 @@ internal unsafe partial class Module1
 	/// Exchanges the two doubles through a temporary. Passing the same pointer twice leaves the
 	/// value unchanged.
 	/// </summary>
-	internal static void eval_a(eval_pf* self, double* first, double* second)
+	internal static void Swap(Viewer* self, double* first, double* second)
 	{
 		double result = *first;
 		*first = *second;
@@ -430,7 +428,7 @@ internal unsafe partial class Module1
 	/// swapped, so their order is kept. A count of 0 or 1, or a negative count, leaves the array
 	/// untouched.
 	/// </summary>
-	internal static void eval_a(eval_pf* self, double* values, int count)
+	internal static void Sort(Viewer* self, double* values, int count)
 	{
 		for (int i = count - 1; i > 0; i--)
 		{
@@ -440,7 +438,7 @@ internal unsafe partial class Module1
 				// swaps of equal values.
 				if (values[j] > values[j + 1])
 				{
-					eval_a(self, values + j, values + j + 1);
+					Swap(self, values + j, values + j + 1);
 				}
 			}
 		}
@@ -454,7 +452,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Returns 1 for any input, including a null value.
 	/// </summary>
-	internal static int eval_a(eval_pf* self, eval_ah* value)
+	internal static int eval_a(Viewer* self, eval_ah* value)
 	{
 		return 1;
 	}
@@ -462,19 +460,19 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Returns 1 whatever the value. The same holds for the other single-value commands below.
 	/// </summary>
-	internal static int eval_ab(eval_pf* self, int value)
+	internal static int eval_ab(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_aa(eval_pf* self, int value)
+	internal static int eval_aa(Viewer* self, int value)
 	{
 		return 1;
 	}
 
-	internal static int eval_y(eval_pf* self, int value)
+	internal static int eval_y(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
@@ -484,7 +482,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Returns 1, and none of the three arguments is read.
 	/// </summary>
-	internal static int eval_i(eval_pf* self, int first, int second, int third)
+	internal static int eval_i(Viewer* self, int first, int second, int third)
 	{
 		int result;
 		result = 1;
@@ -496,29 +494,29 @@ internal unsafe partial class Module1
 		eval_a((eval_qj*)((byte*)self + 48));
 	}
 
-	internal static int eval_x(eval_pf* self, int value)
+	internal static int eval_x(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_w(eval_pf* self, int value)
+	internal static int eval_w(Viewer* self, int value)
 	{
 		return 1;
 	}
 
-	internal static int eval_v(eval_pf* self, int value)
+	internal static int eval_v(Viewer* self, int value)
 	{
 		return 1;
 	}
 
-	internal static int eval_u(eval_pf* self, int value)
+	internal static int eval_u(Viewer* self, int value)
 	{
 		return 1;
 	}
 
-	internal static int eval_t(eval_pf* self, int value)
+	internal static int eval_t(Viewer* self, int value)
 	{
 		return 1;
 	}
@@ -533,60 +531,60 @@ internal unsafe partial class Module1
 		Destroy((eval_bw*)self);
 	}
 
-	internal static int eval_o(eval_pf* self, int value)
+	internal static int eval_o(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_m(eval_pf* self, int value)
+	internal static int eval_m(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_l(eval_pf* self, int value)
+	internal static int eval_l(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_k(eval_pf* self, int value)
+	internal static int eval_k(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_j(eval_pf* self, int value)
+	internal static int eval_j(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_i(eval_pf* self, int value)
+	internal static int eval_i(Viewer* self, int value)
 	{
 		return 1;
 	}
 
-	internal static int eval_g(eval_pf* self, int value)
+	internal static int eval_g(Viewer* self, int value)
 	{
 		int result = 1;
 		return result;
 	}
 
-	internal static int eval_c(eval_pf* self, int value)
+	internal static int eval_c(Viewer* self, int value)
 	{
 		int result;
 		result = 1;
 		return result;
 	}
 
-	internal static int eval_b(eval_pf* self, int value)
+	internal static int eval_b(Viewer* self, int value)
 	{
 		return 1;
 	}
@@ -652,7 +650,7 @@ internal unsafe partial class Module1
 
 	internal static eval_cl* eval_a(eval_cl* self, eval_cl* other)
 	{
-		eval_a((eval_am*)self, eval_a((eval_am*)other));
+		Assign((Handle*)self, GetTransient((Handle*)other));
 		return self;
 	}
 
@@ -668,13 +666,13 @@ internal unsafe partial class Module1
 
 	internal static eval_b4* eval_a(eval_b4* self, eval_b4* other)
 	{
-		eval_a((eval_am*)self, eval_a((eval_am*)other));
+		Assign((Handle*)self, GetTransient((Handle*)other));
 		return self;
 	}
 
 	internal static eval_ln* ys(eval_ci* self)
 	{
-		return (eval_ln*)uw((eval_am*)self);
+		return (eval_ln*)GetObject((Handle*)self);
 	}
 
 	/// <summary>
@@ -691,7 +689,7 @@ internal unsafe partial class Module1
 
 	internal static eval_q3* vh(eval_cc* self)
 	{
-		return (eval_q3*)uw((eval_am*)self);
+		return (eval_q3*)GetObject((Handle*)self);
 	}
 
 	internal static eval_bo* eval_a(eval_bo* self, eval_n0* other)
@@ -711,7 +709,7 @@ internal unsafe partial class Module1
 		return *(sbyte**)self;
 	}
 
-	internal static eval_a4* eval_g(eval_ek* self)
+	internal static eval_a4* eval_g(InteractiveContext* self)
 	{
 		return (eval_a4*)((byte*)self + 40);
 	}
@@ -772,12 +770,12 @@ internal unsafe partial class Module1
 
 	internal static eval_le* eval_a(eval_b0* self)
 	{
-		return (eval_le*)uw((eval_am*)self);
+		return (eval_le*)GetObject((Handle*)self);
 	}
 
-	internal static eval_br* eval_a(eval_br* self, eval_br* other)
+	internal static InteractiveContextHandle* eval_a(InteractiveContextHandle* self, InteractiveContextHandle* other)
 	{
-		eval_a((eval_am*)self, eval_a((eval_am*)other));
+		Assign((Handle*)self, GetTransient((Handle*)other));
 		return self;
 	}
 
@@ -806,12 +804,12 @@ internal unsafe partial class Module1
 
 	internal static eval_d4* aar(eval_c6* self)
 	{
-		return (eval_d4*)uw((eval_am*)self);
+		return (eval_d4*)GetObject((Handle*)self);
 	}
 
 	internal static eval_c5* eval_a(eval_c4* self)
 	{
-		return (eval_c5*)uw((eval_am*)self);
+		return (eval_c5*)GetObject((Handle*)self);
 	}
 
 	internal static int eval_a(eval_c5* self)
@@ -826,12 +824,12 @@ internal unsafe partial class Module1
 
 	internal static eval_c3* aaq(eval_c2* self)
 	{
-		return (eval_c3*)uw((eval_am*)self);
+		return (eval_c3*)GetObject((Handle*)self);
 	}
 
 	internal static eval_es* aap(eval_c7* self)
 	{
-		return (eval_es*)uw((eval_am*)self);
+		return (eval_es*)GetObject((Handle*)self);
 	}
 
 	internal static eval_cx* eval_a(eval_cx* self, eval_cy* other)
@@ -846,9 +844,9 @@ internal unsafe partial class Module1
 		return self;
 	}
 
-	internal static eval_am* eval_b(eval_bx* self)
+	internal static Handle* eval_b(eval_bx* self)
 	{
-		return (eval_am*)((byte*)self + 176);
+		return (Handle*)((byte*)self + 176);
 	}
 
 	internal static eval_ay* eval_b(eval_ay* self, eval_ay* other)
@@ -863,20 +861,20 @@ internal unsafe partial class Module1
 
 	internal static eval_bw* eval_a(eval_bw* self, eval_bw* other)
 	{
-		eval_a((eval_am*)self, eval_a((eval_am*)other));
+		Assign((Handle*)self, GetTransient((Handle*)other));
 		return self;
 	}
 
 	internal static eval_b4* eval_a(eval_b4* self, eval_ec* other)
 	{
-		eval_a((eval_am*)self, (eval_al*)other);
+		Assign((Handle*)self, (Transient*)other);
 		return self;
 	}
 
 	/// <summary>
 	/// Any nonzero int at offset 164 counts as set and gives 1.
 	/// </summary>
-	internal static uint eval_f(eval_ek* self)
+	internal static uint eval_f(InteractiveContext* self)
 	{
 		return (uint)((*(int*)((byte*)self + 164)) != 0 ? 1 : 0);
 	}
@@ -892,24 +890,24 @@ internal unsafe partial class Module1
 		return self;
 	}
 
-	internal static eval_bz* eval_e(eval_ek* self)
+	internal static eval_bz* eval_e(InteractiveContext* self)
 	{
 		return (eval_bz*)((byte*)self + 112);
 	}
 
 	internal static eval_q4* eval_a(eval_bz* self)
 	{
-		return (eval_q4*)uw((eval_am*)self);
+		return (eval_q4*)GetObject((Handle*)self);
 	}
 
-	internal static eval_ek* eval_a(eval_br* self)
+	internal static InteractiveContext* GetContext(InteractiveContextHandle* self)
 	{
-		return (eval_ek*)uw((eval_am*)self);
+		return (InteractiveContext*)GetObject((Handle*)self);
 	}
 
 	internal static eval_a0* aao(eval_aw* self)
 	{
-		return (eval_a0*)uw((eval_am*)self);
+		return (eval_a0*)GetObject((Handle*)self);
 	}
 
 	internal static eval_au* eval_a(eval_au* self, eval_av* other)
@@ -924,43 +922,43 @@ internal unsafe partial class Module1
 		return self;
 	}
 
-	internal static eval_a8* eval_a(eval_a8* self, eval_a8* other)
+	internal static ViewHandle* eval_a(ViewHandle* self, ViewHandle* other)
 	{
-		eval_a((eval_am*)self, eval_a((eval_am*)other));
+		Assign((Handle*)self, GetTransient((Handle*)other));
 		return self;
 	}
 
 	internal static eval_ew* eval_a(eval_a4* self)
 	{
-		return (eval_ew*)uw((eval_am*)self);
+		return (eval_ew*)GetObject((Handle*)self);
 	}
 
-	internal static eval_a9* eval_a(eval_a8* self)
+	internal static View* GetView(ViewHandle* self)
 	{
-		return (eval_a9*)uw((eval_am*)self);
+		return (View*)GetObject((Handle*)self);
 	}
 
-	internal static eval_br* eval_a(eval_br* self, eval_ek* other)
+	internal static InteractiveContextHandle* Assign(InteractiveContextHandle* self, InteractiveContext* other)
 	{
-		eval_a((eval_am*)self, (eval_al*)other);
+		Assign((Handle*)self, (Transient*)other);
 		return self;
 	}
 
-	internal static eval_a8* eval_a(eval_a8* self, eval_a9* other)
+	internal static ViewHandle* Assign(ViewHandle* self, View* other)
 	{
-		eval_a((eval_am*)self, (eval_al*)other);
+		Assign((Handle*)self, (Transient*)other);
 		return self;
 	}
 
 	internal static eval_a4* eval_a(eval_a4* self, eval_ew* other)
 	{
-		eval_a((eval_am*)self, (eval_al*)other);
+		Assign((Handle*)self, (Transient*)other);
 		return self;
 	}
 
 	internal static eval_a1* eval_a(eval_a1* self, eval_a2* other)
 	{
-		eval_a((eval_am*)self, (eval_al*)other);
+		Assign((Handle*)self, (Transient*)other);
 		return self;
 	}
 
@@ -982,13 +980,13 @@ internal unsafe partial class Module1
 		return self;
 	}
 
-	internal static eval_br* abj(eval_br* self)
+	internal static InteractiveContextHandle* Construct(InteractiveContextHandle* self)
 	{
 		eval_a((eval_ar*)self);
 		return self;
 	}
 
-	internal static eval_a8* abl(eval_a8* self)
+	internal static ViewHandle* Construct(ViewHandle* self)
 	{
 		eval_a((eval_a7*)self);
 		return self;
@@ -1029,7 +1027,7 @@ internal unsafe partial class Module1
 
 	internal static eval_im* eval_a(eval_cm* self)
 	{
-		return (eval_im*)uw((eval_am*)self);
+		return (eval_im*)GetObject((Handle*)self);
 	}
 
 	internal static void eval_b(eval_dg* self)
@@ -1039,7 +1037,7 @@ internal unsafe partial class Module1
 
 	internal static eval_co* eval_a(eval_co* self, eval_co* other)
 	{
-		eval_a((eval_am*)self, eval_a((eval_am*)other));
+		Assign((Handle*)self, GetTransient((Handle*)other));
 		return self;
 	}
 
@@ -1105,7 +1103,7 @@ internal unsafe partial class Module1
 
 	internal static eval_bx* eval_a(eval_bw* self)
 	{
-		return (eval_bx*)uw((eval_am*)self);
+		return (eval_bx*)GetObject((Handle*)self);
 	}
 
 	internal static eval_bs* eval_a(eval_bs* self)

@@ -2,7 +2,7 @@
 // handles, the reference counts of the objects they hold, and run-time type descriptors. It is
 // not Open CASCADE and does only what the Module1 files ask of it.
 //
-// Memory: aan hands out pieces of one block, each behind 8 bytes that hold its size and the
+// Memory: Allocate hands out pieces of one block, each behind 8 bytes that hold its size and the
 // number of handles that refer to it. A handle is one int, the offset of its object in the block,
 // or -16973824 when it is empty, so a 32-bit handle leads back to a 64-bit address. An object is
 // released when its last handle gives it back; its piece then serves the next request of the
@@ -18,9 +18,9 @@ internal unsafe partial class Module1
     private static byte* block;
     private static int used;
     private static readonly Dictionary<uint, Stack<int>> released = new Dictionary<uint, Stack<int>>();
-    private static readonly eval_an*[] descriptors = new eval_an*[26];
+    private static readonly TypeHandle*[] descriptors = new TypeHandle*[26];
 
-    internal static void* aan(uint size)
+    internal static void* Allocate(uint size)
     {
         lock (released)
         {
@@ -69,42 +69,42 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static uint eval_b(eval_am* handle)
+    internal static uint IsNull(Handle* handle)
     {
         return (uint)(*(int*)handle == EmptyHandle ? 1 : 0);
     }
 
-    internal static void* uw(eval_am* handle)
+    internal static void* GetObject(Handle* handle)
     {
-        return eval_b(handle) != 0 ? null : block + *(int*)handle;
+        return IsNull(handle) != 0 ? null : block + *(int*)handle;
     }
 
-    internal static eval_al* eval_a(eval_am* handle)
+    internal static Transient* GetTransient(Handle* handle)
     {
-        return (eval_al*)uw(handle);
+        return (Transient*)GetObject(handle);
     }
 
-    internal static uint uv(eval_am* handle, eval_am* other)
+    internal static uint IsSame(Handle* handle, Handle* other)
     {
         return (uint)(*(int*)handle == *(int*)other ? 1 : 0);
     }
 
-    internal static void vz(eval_am* handle)
+    internal static void AddReference(Handle* handle)
     {
-        if (eval_b(handle) == 0)
+        if (IsNull(handle) == 0)
         {
-            ((int*)uw(handle))[-1]++;
+            ((int*)GetObject(handle))[-1]++;
         }
     }
 
     /// <summary>
     /// Gives the handle's reference back and empties the handle. The last one releases the object.
     /// </summary>
-    internal static void wa(eval_am* handle)
+    internal static void RemoveReference(Handle* handle)
     {
-        if (eval_b(handle) == 0 && --((int*)uw(handle))[-1] == 0)
+        if (IsNull(handle) == 0 && --((int*)GetObject(handle))[-1] == 0)
         {
-            eval_b((eval_as*)uw(handle));
+            eval_b((eval_as*)GetObject(handle));
         }
         *(int*)handle = EmptyHandle;
     }
@@ -112,13 +112,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// Makes the handle refer to the object (none when it is null), giving back what it held.
     /// </summary>
-    internal static void eval_a(eval_am* handle, eval_al* item)
+    internal static void Assign(Handle* handle, Transient* item)
     {
-        if (uw(handle) != item)
+        if (GetObject(handle) != item)
         {
-            wa(handle);
+            RemoveReference(handle);
             *(int*)handle = item == null ? EmptyHandle : (int)((byte*)item - block);
-            vz(handle);
+            AddReference(handle);
         }
     }
 
@@ -127,7 +127,7 @@ internal unsafe partial class Module1
         *(int*)handle = EmptyHandle;
     }
 
-    internal static void eval_c(eval_am* handle)
+    internal static void eval_c(Handle* handle)
     {
         eval_a((eval_ar*)handle);
     }
@@ -148,7 +148,7 @@ internal unsafe partial class Module1
     internal static void eval_a(eval_ar* handle, eval_as* item)
     {
         eval_a(handle);
-        eval_a((eval_am*)handle, (eval_al*)item);
+        Assign((Handle*)handle, (Transient*)item);
     }
 
     internal static void eval_a(eval_bw* handle, eval_bx* item)
@@ -163,7 +163,7 @@ internal unsafe partial class Module1
 
     internal static eval_ay* eval_a(eval_ay* handle, eval_ay* other)
     {
-        eval_a((eval_am*)handle, eval_a((eval_am*)other));
+        Assign((Handle*)handle, GetTransient((Handle*)other));
         return handle;
     }
 
@@ -177,7 +177,7 @@ internal unsafe partial class Module1
 
     internal static void abf(eval_ai* handle)
     {
-        Destroy((eval_am*)handle);
+        Destroy((Handle*)handle);
     }
 
     /// <summary>
@@ -193,14 +193,14 @@ internal unsafe partial class Module1
     /// The handle to type descriptor number index, made at its first request. Number 0 describes
     /// the plain transient object that every class falls back on.
     /// </summary>
-    private static eval_an* Descriptor(int index)
+    private static TypeHandle* Descriptor(int index)
     {
         lock (descriptors)
         {
             if (descriptors[index] == null)
             {
-                eval_an* handle = (eval_an*)aan(4);
-                eval_a((eval_ar*)handle, (eval_as*)aan(4));
+                TypeHandle* handle = (TypeHandle*)Allocate(4);
+                eval_a((eval_ar*)handle, (eval_as*)Allocate(4));
                 descriptors[index] = handle;
             }
             return descriptors[index];
@@ -210,132 +210,132 @@ internal unsafe partial class Module1
     /// <summary>
     /// The base-class test: a plain transient object is of its own kind only.
     /// </summary>
-    internal static uint eval_a(eval_al* item, eval_an* type)
+    internal static uint eval_a(Transient* item, TypeHandle* type)
     {
-        return uv((eval_am*)Descriptor(0), (eval_am*)type);
+        return IsSame((Handle*)Descriptor(0), (Handle*)type);
     }
 
-    internal static eval_an* eval_lw()
+    internal static TypeHandle* eval_lw()
     {
         return Descriptor(1);
     }
 
-    internal static eval_an* eval_lp()
+    internal static TypeHandle* eval_lp()
     {
         return Descriptor(2);
     }
 
-    internal static eval_an* eval_li()
+    internal static TypeHandle* eval_li()
     {
         return Descriptor(3);
     }
 
-    internal static eval_an* eval_lb()
+    internal static TypeHandle* eval_lb()
     {
         return Descriptor(4);
     }
 
-    internal static eval_an* eval_kx()
+    internal static TypeHandle* eval_kx()
     {
         return Descriptor(5);
     }
 
-    internal static eval_an* eval_kq()
+    internal static TypeHandle* eval_kq()
     {
         return Descriptor(6);
     }
 
-    internal static eval_an* eval_kj()
+    internal static TypeHandle* eval_kj()
     {
         return Descriptor(7);
     }
 
-    internal static eval_an* eval_kc()
+    internal static TypeHandle* eval_kc()
     {
         return Descriptor(8);
     }
 
-    internal static eval_an* eval_k4()
+    internal static TypeHandle* eval_k4()
     {
         return Descriptor(9);
     }
 
-    internal static eval_an* eval_jy()
+    internal static TypeHandle* eval_jy()
     {
         return Descriptor(10);
     }
 
-    internal static eval_an* eval_jr()
+    internal static TypeHandle* eval_jr()
     {
         return Descriptor(11);
     }
 
-    internal static eval_an* eval_jk()
+    internal static TypeHandle* eval_jk()
     {
         return Descriptor(12);
     }
 
-    internal static eval_an* eval_jd()
+    internal static TypeHandle* eval_jd()
     {
         return Descriptor(13);
     }
 
-    internal static eval_an* eval_j5()
+    internal static TypeHandle* eval_j5()
     {
         return Descriptor(14);
     }
 
-    internal static eval_an* eval_iz()
+    internal static TypeHandle* eval_iz()
     {
         return Descriptor(15);
     }
 
-    internal static eval_an* eval_is()
+    internal static TypeHandle* eval_is()
     {
         return Descriptor(16);
     }
 
-    internal static eval_an* eval_il()
+    internal static TypeHandle* eval_il()
     {
         return Descriptor(17);
     }
 
-    internal static eval_an* eval_ie()
+    internal static TypeHandle* eval_ie()
     {
         return Descriptor(18);
     }
 
-    internal static eval_an* eval_i6()
+    internal static TypeHandle* eval_i6()
     {
         return Descriptor(19);
     }
 
-    internal static eval_an* eval_ht()
+    internal static TypeHandle* eval_ht()
     {
         return Descriptor(20);
     }
 
-    internal static eval_an* eval_hm()
+    internal static TypeHandle* eval_hm()
     {
         return Descriptor(21);
     }
 
-    internal static eval_an* eval_hf()
+    internal static TypeHandle* eval_hf()
     {
         return Descriptor(22);
     }
 
-    internal static eval_an* eval_h7()
+    internal static TypeHandle* eval_h7()
     {
         return Descriptor(23);
     }
 
-    internal static eval_an* eval_h0()
+    internal static TypeHandle* eval_h0()
     {
         return Descriptor(24);
     }
 
-    internal static eval_an* eval_g8()
+    internal static TypeHandle* eval_g8()
     {
         return Descriptor(25);
     }

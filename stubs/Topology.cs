@@ -40,12 +40,12 @@ internal unsafe partial class Module1
 {
     internal static uint vq(eval_cb* shape)
     {
-        return eval_b((eval_am*)shape);
+        return IsNull((Handle*)shape);
     }
 
-    internal static eval_w eval_c(eval_cb* shape)
+    internal static ShapeKind eval_c(eval_cb* shape)
     {
-        return *(eval_w*)uw((eval_am*)shape);
+        return *(ShapeKind*)GetObject((Handle*)shape);
     }
 
     /// <summary>
@@ -61,34 +61,34 @@ internal unsafe partial class Module1
     internal static void eval_b(eval_cb* shape)
     {
         Destroy((eval_b9*)((byte*)shape + 4));
-        Destroy((eval_am*)shape);
+        Destroy((Handle*)shape);
     }
 
     internal static void eval_a(eval_cb* shape, eval_cb* other)
     {
-        eval_a((eval_am*)shape, eval_a((eval_am*)other));
+        Assign((Handle*)shape, GetTransient((Handle*)other));
         eval_a(shape, (eval_b9*)((byte*)other + 4));
         *(int*)((byte*)shape + 8) = *(int*)((byte*)other + 8);
     }
 
     internal static void eval_a(eval_b9* location, eval_b9* other)
     {
-        eval_a((eval_am*)location, eval_a((eval_am*)other));
+        Assign((Handle*)location, GetTransient((Handle*)other));
     }
 
     internal static uint xf(eval_b9* location, eval_b9* other)
     {
-        return uv((eval_am*)location, (eval_am*)other);
+        return IsSame((Handle*)location, (Handle*)other);
     }
 
     internal static void eval_b(eval_b8* location)
     {
-        Destroy((eval_am*)location);
+        Destroy((Handle*)location);
     }
 
     internal static void eval_b(eval_b8* location, eval_b8* other)
     {
-        Assign((eval_am*)location, (eval_am*)other);
+        Assign((Handle*)location, (Handle*)other);
     }
 
     internal static eval_cb* acf(eval_iz* shapes, int index)
@@ -166,7 +166,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static uint aby(eval_fo* item, eval_fo* other)
     {
-        return uv((eval_am*)item, (eval_am*)other) != 0 ? 0u : 1u;
+        return IsSame((Handle*)item, (Handle*)other) != 0 ? 0u : 1u;
     }
 
     /// <summary>

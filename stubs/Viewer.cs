@@ -1,5 +1,5 @@
-// A plain stand-in for Open CASCADE's view (eval_a9) and interactive context (eval_ek), written
-// from the viewer commands in src/. It draws nothing: each call keeps what it is told, so that a
+// A plain stand-in for Open CASCADE's view and interactive context, written from the viewer
+// commands in src/. It draws nothing: each call keeps what it is told, so that a
 // caller can read it back.
 //
 // The rules it keeps, on a window of WindowSize pixels a side:
@@ -15,9 +15,9 @@
 using System;
 using System.Runtime.InteropServices;
 
-internal struct eval_a9
+internal struct View
 {
-    internal eval_n Projection;
+    internal ViewOrientation Projection;
     internal double Red;
     internal double Green;
     internal double Blue;
@@ -38,7 +38,7 @@ internal struct eval_a9
 /// handle at 112 and an int at 164.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 168)]
-internal struct eval_ek
+internal struct InteractiveContext
 {
     [FieldOffset(0)] internal int DetectedX;
     [FieldOffset(4)] internal int DetectedY;
@@ -46,7 +46,7 @@ internal struct eval_ek
     [FieldOffset(12)] internal int Selected;
     [FieldOffset(16)] internal int Current;
     [FieldOffset(20)] internal int LocalContexts;
-    [FieldOffset(24)] internal eval_w Mode;
+    [FieldOffset(24)] internal ShapeKind Mode;
     [FieldOffset(28)] internal int ViewerUpdates;
 }
 
@@ -54,16 +54,16 @@ internal unsafe partial class Module1
 {
     private const int WindowSize = 400;
 
-    internal static eval_a9* Construct(eval_a9* view)
+    internal static View* Construct(View* view)
     {
-        *view = default(eval_a9);
+        *view = default(View);
         view->Scale = 1.0;
         return view;
     }
 
-    internal static eval_ek* Construct(eval_ek* context)
+    internal static InteractiveContext* Construct(InteractiveContext* context)
     {
-        *context = default(eval_ek);
+        *context = default(InteractiveContext);
         eval_a((eval_ar*)((byte*)context + 40));
         eval_a((eval_ar*)((byte*)context + 112));
         return context;
@@ -72,7 +72,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Redraw.
     /// </summary>
-    internal static void eval_a(eval_a9* view)
+    internal static void Redraw(View* view)
     {
         view->Redraws++;
     }
@@ -80,32 +80,32 @@ internal unsafe partial class Module1
     /// <summary>
     /// Update, which redraws as well.
     /// </summary>
-    internal static void eval_b(eval_a9* view)
+    internal static void Update(View* view)
     {
-        eval_a(view);
+        Redraw(view);
     }
 
     /// <summary>
     /// The window has changed size.
     /// </summary>
-    internal static void adh(eval_a9* view)
+    internal static void MustBeResized(View* view)
     {
         view->Resizes++;
     }
 
-    internal static void eval_a(eval_a9* view, eval_n projection)
+    internal static void SetProjection(View* view, ViewOrientation projection)
     {
         view->Projection = projection;
     }
 
-    internal static void eval_a(eval_a9* view, int type, double red, double green, double blue)
+    internal static void SetBackgroundColor(View* view, int type, double red, double green, double blue)
     {
         view->Red = red;
         view->Green = green;
         view->Blue = blue;
     }
 
-    internal static double acv(eval_a9* view)
+    internal static double GetScale(View* view)
     {
         return view->Scale;
     }
@@ -113,7 +113,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Zoom by the drag from (x1,y1) to (x2,y2).
     /// </summary>
-    internal static void eval_a(eval_a9* view, int x1, int y1, int x2, int y2)
+    internal static void Zoom(View* view, int x1, int y1, int x2, int y2)
     {
         view->Scale *= Math.Pow(2.0, (x2 - x1 + y2 - y1) / 100.0);
     }
@@ -121,7 +121,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Window fit: the rectangle fills the window.
     /// </summary>
-    internal static void eval_b(eval_a9* view, int xMin, int yMin, int xMax, int yMax)
+    internal static void WindowFit(View* view, int xMin, int yMin, int xMax, int yMax)
     {
         int side = Math.Max(Math.Abs(xMax - xMin), Math.Abs(yMax - yMin));
         if (side != 0)
@@ -133,7 +133,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Pan by (dx,dy), then zoom by factor.
     /// </summary>
-    internal static void eval_a(eval_a9* view, int dx, int dy, double factor)
+    internal static void Pan(View* view, int dx, int dy, double factor)
     {
         view->PanX += dx;
         view->PanY += dy;
@@ -143,7 +143,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Start a rotation at (x,y).
     /// </summary>
-    internal static void eval_b(eval_a9* view, int x, int y, double threshold)
+    internal static void StartRotation(View* view, int x, int y, double threshold)
     {
         view->RotationStartX = x;
         view->RotationStartY = y;
@@ -154,7 +154,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Rotate to (x,y).
     /// </summary>
-    internal static void eval_a(eval_a9* view, int x, int y)
+    internal static void Rotate(View* view, int x, int y)
     {
         view->RotationX = x - view->RotationStartX;
         view->RotationY = y - view->RotationStartY;
@@ -163,7 +163,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Fit all, keeping margin around the scene.
     /// </summary>
-    internal static void eval_a(eval_a9* view, double margin, uint fitZ, uint update)
+    internal static void FitAll(View* view, double margin, uint fitZ, uint update)
     {
         view->Scale = 1.0 - margin;
         view->PanX = 0;
@@ -173,7 +173,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Fit the depth, keeping margin.
     /// </summary>
-    internal static void eval_a(eval_a9* view, double margin)
+    internal static void FitDepth(View* view, double margin)
     {
         view->DepthMargin = margin;
     }
@@ -181,7 +181,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Reset.
     /// </summary>
-    internal static void eval_a(eval_a9* view, uint update)
+    internal static void Reset(View* view, uint update)
     {
         view->Scale = 1.0;
         view->PanX = 0;
@@ -193,7 +193,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// MoveTo: detects the point when it lies in the window.
     /// </summary>
-    internal static void eval_a(eval_ek* context, int x, int y, eval_a8* view)
+    internal static void MoveTo(InteractiveContext* context, int x, int y, ViewHandle* view)
     {
         context->DetectedX = x;
         context->DetectedY = y;
@@ -203,7 +203,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Select what is detected.
     /// </summary>
-    internal static void eval_a(eval_ek* context, uint update)
+    internal static void Select(InteractiveContext* context, uint update)
     {
         context->Selected = context->Detected;
     }
@@ -211,7 +211,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// ShiftSelect: what is detected goes into the selection, or out of it.
     /// </summary>
-    internal static void eval_b(eval_ek* context, uint update)
+    internal static void ShiftSelect(InteractiveContext* context, uint update)
     {
         if (context->Detected != 0)
         {
@@ -222,7 +222,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Select in the rectangle.
     /// </summary>
-    internal static void eval_a(eval_ek* context, int xMin, int yMin, int xMax, int yMax, eval_a8* view, uint update)
+    internal static void Select(InteractiveContext* context, int xMin, int yMin, int xMax, int yMax, ViewHandle* view, uint update)
     {
         context->Selected = InRectangle(context, xMin, yMin, xMax, yMax);
     }
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// ShiftSelect in the rectangle.
     /// </summary>
-    internal static void eval_b(eval_ek* context, int xMin, int yMin, int xMax, int yMax, eval_a8* view, uint update)
+    internal static void ShiftSelect(InteractiveContext* context, int xMin, int yMin, int xMax, int yMax, ViewHandle* view, uint update)
     {
         if (InRectangle(context, xMin, yMin, xMax, yMax) != 0)
         {
@@ -238,7 +238,7 @@ internal unsafe partial class Module1
         }
     }
 
-    private static int InRectangle(eval_ek* context, int xMin, int yMin, int xMax, int yMax)
+    private static int InRectangle(InteractiveContext* context, int xMin, int yMin, int xMax, int yMax)
     {
         return context->Detected != 0 && context->DetectedX >= Math.Min(xMin, xMax) && context->DetectedX <= Math.Max(xMin, xMax) && context->DetectedY >= Math.Min(yMin, yMax) && context->DetectedY <= Math.Max(yMin, yMax) ? 1 : 0;
     }
@@ -246,20 +246,20 @@ internal unsafe partial class Module1
     /// <summary>
     /// UpdateCurrentViewer.
     /// </summary>
-    internal static void adg(eval_ek* context)
+    internal static void UpdateCurrentViewer(InteractiveContext* context)
     {
         context->ViewerUpdates++;
     }
 
     /// <summary>
-    /// Starts the iteration over the selection; eval_a(eval_ek*) tells whether an object is left.
+    /// Starts the iteration over the selection; MoreSelected tells whether an object is left.
     /// </summary>
-    internal static void acw(eval_ek* context)
+    internal static void InitSelected(InteractiveContext* context)
     {
         context->Current = 0;
     }
 
-    internal static uint eval_a(eval_ek* context)
+    internal static uint MoreSelected(InteractiveContext* context)
     {
         return (uint)(context->Current < context->Selected ? 1 : 0);
     }
@@ -267,7 +267,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Opens a local context.
     /// </summary>
-    internal static void eval_a(eval_ek* context, uint useDisplayed, uint allowShapeDecomposition, uint acceptErase, uint keepSelection)
+    internal static void OpenLocalContext(InteractiveContext* context, uint useDisplayed, uint allowShapeDecomposition, uint acceptErase, uint keepSelection)
     {
         context->LocalContexts++;
     }
@@ -275,7 +275,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Activates the selection of shapes of one kind in the local context.
     /// </summary>
-    internal static void eval_a(eval_ek* context, eval_w kind)
+    internal static void Activate(InteractiveContext* context, ShapeKind kind)
     {
         context->Mode = kind;
     }

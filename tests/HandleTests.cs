@@ -80,25 +80,25 @@ public unsafe class HandleTests
     {
         eval_gc empty, held, other;
         Module1.Construct(&empty);
-        Assert.Equal(1u, Module1.eval_b((eval_am*)&empty));
+        Assert.Equal(1u, Module1.IsNull((Handle*)&empty));
         Assert.Equal(1u, Module1.eval_a((eval_ai*)&empty));
 
         eval_gd* item = (eval_gd*)Module1.eval_a(ObjectSize);
         Module1.Construct(&held);
         Module1.eval_a((eval_f2*)&held, (eval_f3*)item);
-        Assert.Equal(0u, Module1.eval_b((eval_am*)&held));
+        Assert.Equal(0u, Module1.IsNull((Handle*)&held));
         Assert.Equal(0u, Module1.eval_a((eval_ai*)&held));
 
         Module1.Construct(&other);
         Module1.eval_a((eval_f2*)&other, (eval_f3*)Module1.eval_a(ObjectSize));
-        Assert.Equal(0u, Module1.uv((eval_am*)&held, (eval_am*)&other));
+        Assert.Equal(0u, Module1.IsSame((Handle*)&held, (Handle*)&other));
         Module1.eval_a(&other, &held);
-        Assert.Equal(1u, Module1.uv((eval_am*)&held, (eval_am*)&other));
+        Assert.Equal(1u, Module1.IsSame((Handle*)&held, (Handle*)&other));
 
         // Assigning an empty handle gives back the object: with no handle left, it is released.
         Module1.eval_a(&held, &empty);
         Module1.eval_a(&other, &empty);
-        Assert.Equal(1u, Module1.eval_b((eval_am*)&held));
+        Assert.Equal(1u, Module1.IsNull((Handle*)&held));
         Assert.True(Module1.GetData(&held) == null);
         Assert.True(Module1.eval_a(ObjectSize) == item);
     }

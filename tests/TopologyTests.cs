@@ -9,11 +9,11 @@ public unsafe class TopologyTests
         Module1.eval_a(&shape);
         int* item = (int*)Module1.eval_a(8u);
         *item = kind;
-        Module1.eval_a((eval_am*)&shape, (eval_al*)item);
+        Module1.Assign((Handle*)&shape, (Transient*)item);
         return shape;
     }
 
-    private static readonly delegate*<eval_cb*, eval_w, uint>[] Checks =
+    private static readonly delegate*<eval_cb*, ShapeKind, uint>[] Checks =
     {
         &Module1.eval_c, &Module1.eval_d, &Module1.eval_e, &Module1.eval_f, &Module1.eval_g, &Module1.eval_h,
         &Module1.eval_i, &Module1.eval_j, &Module1.eval_k, &Module1.eval_l, &Module1.eval_m, &Module1.eval_n,
@@ -26,12 +26,12 @@ public unsafe class TopologyTests
     {
         eval_cb empty;
         Module1.eval_a((eval_cq*)&empty);
-        eval_cb face = Shape((int)eval_w.Mode4);
-        foreach (delegate*<eval_cb*, eval_w, uint> check in Checks)
+        eval_cb face = Shape((int)ShapeKind.Mode4);
+        foreach (delegate*<eval_cb*, ShapeKind, uint> check in Checks)
         {
-            Assert.Equal(0u, check(&empty, eval_w.Mode4));
-            Assert.Equal(1u, check(&face, (eval_w)7));
-            Assert.Equal(0u, check(&face, eval_w.Mode4));
+            Assert.Equal(0u, check(&empty, ShapeKind.Mode4));
+            Assert.Equal(1u, check(&face, (ShapeKind)7));
+            Assert.Equal(0u, check(&face, ShapeKind.Mode4));
         }
 
         *(int*)((byte*)&face + 8) = 1;
@@ -60,7 +60,7 @@ public unsafe class TopologyTests
     public void ReleasingAShapeGivesBackItsObject()
     {
         eval_cb shape = Shape(4);
-        void* item = Module1.uw((eval_am*)&shape);
+        void* item = Module1.GetObject((Handle*)&shape);
         Module1.Destroy((eval_ey*)&shape);
         Assert.Equal(1u, Module1.vq(&shape));
         Assert.True(Module1.eval_a(8u) == item);

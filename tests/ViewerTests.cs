@@ -2,64 +2,64 @@ using Xunit;
 
 public unsafe class ViewerTests
 {
-    private static eval_pf* Start()
+    private static Viewer* Start()
     {
-        return Module1.Construct((eval_pf*)Module1.eval_a((uint)sizeof(eval_pf)));
+        return Module1.Construct((Viewer*)Module1.eval_a((uint)sizeof(Viewer)));
     }
 
-    private static eval_a9* View(eval_pf* viewer)
+    private static View* View(Viewer* viewer)
     {
-        return Module1.eval_a(&viewer->d8);
+        return Module1.GetView(&viewer->View);
     }
 
-    private static eval_ek* Context(eval_pf* viewer)
+    private static InteractiveContext* Context(Viewer* viewer)
     {
-        return Module1.eval_a(&viewer->d9);
+        return Module1.GetContext(&viewer->Context);
     }
 
     [Fact]
     public void NavigationReachesTheView()
     {
-        eval_pf* viewer = Start();
-        Assert.Equal(1f, Module1.eval_k(viewer));
+        Viewer* viewer = Start();
+        Assert.Equal(1f, Module1.GetScale(viewer));
 
-        Module1.eval_d(viewer, 0, 0, 60, 40);
-        Assert.Equal(2f, Module1.eval_k(viewer));
-        Module1.eval_c(viewer, 10, 10, 210, 110);
-        Assert.Equal(4f, Module1.eval_k(viewer));
-        Module1.eval_d(viewer, 10, -20);
+        Module1.Zoom(viewer, 0, 0, 60, 40);
+        Assert.Equal(2f, Module1.GetScale(viewer));
+        Module1.WindowFit(viewer, 10, 10, 210, 110);
+        Assert.Equal(4f, Module1.GetScale(viewer));
+        Module1.Pan(viewer, 10, -20);
         Assert.Equal((10, -20), (View(viewer)->PanX, View(viewer)->PanY));
-        Assert.Equal(4f, Module1.eval_k(viewer));
+        Assert.Equal(4f, Module1.GetScale(viewer));
 
-        Module1.eval_b(viewer, 5, 5);
-        Module1.eval_c(viewer, 35, 15);
+        Module1.StartRotation(viewer, 5, 5);
+        Module1.Rotate(viewer, 35, 15);
         Assert.Equal((30, 10), (View(viewer)->RotationX, View(viewer)->RotationY));
 
-        Module1.eval_l(viewer);
-        Assert.Equal(0.99f, Module1.eval_k(viewer));
+        Module1.FitAll(viewer);
+        Assert.Equal(0.99f, Module1.GetScale(viewer));
         Assert.Equal(0, View(viewer)->PanX);
 
-        Module1.eval_d(viewer, 0, 0, 100, 0);
-        Module1.eval_j(viewer);
-        Assert.Equal(1f, Module1.eval_k(viewer));
+        Module1.Zoom(viewer, 0, 0, 100, 0);
+        Module1.Reset(viewer);
+        Assert.Equal(1f, Module1.GetScale(viewer));
         Assert.Equal(0, View(viewer)->RotationX);
 
-        Module1.eval_z(viewer);
-        Module1.eval_x(viewer);
+        Module1.Redraw(viewer);
+        Module1.Update(viewer);
         Module1.eval_w(viewer);
-        Module1.eval_y(viewer);
+        Module1.Resize(viewer);
         Assert.Equal((3, 1), (View(viewer)->Redraws, View(viewer)->Resizes));
     }
 
     [Fact]
     public void EachProjectionSetsItsDirection()
     {
-        eval_pf* viewer = Start();
-        delegate*<eval_pf*, void>[] commands =
+        Viewer* viewer = Start();
+        delegate*<Viewer*, void>[] commands =
         {
-            &Module1.eval_m, &Module1.eval_s, &Module1.eval_r, &Module1.eval_q, &Module1.eval_p, &Module1.eval_o, &Module1.eval_n,
+            &Module1.AxoView, &Module1.RightView, &Module1.TopView, &Module1.BackView, &Module1.LeftView, &Module1.FrontView, &Module1.BottomView,
         };
-        eval_n[] directions = { eval_n.XposYnegZpos, eval_n.Xpos, eval_n.Zpos, eval_n.Ypos, eval_n.Xneg, eval_n.Yneg, eval_n.Zneg };
+        ViewOrientation[] directions = { ViewOrientation.XposYnegZpos, ViewOrientation.Xpos, ViewOrientation.Zpos, ViewOrientation.Ypos, ViewOrientation.Xneg, ViewOrientation.Yneg, ViewOrientation.Zneg };
         for (int i = 0; i < commands.Length; i++)
         {
             commands[i](viewer);
@@ -70,8 +70,8 @@ public unsafe class ViewerTests
     [Fact]
     public void BackgroundColourIsScaledToOne()
     {
-        eval_pf* viewer = Start();
-        Module1.eval_k(viewer, 255, 51, 0);
+        Viewer* viewer = Start();
+        Module1.SetBackgroundColor(viewer, 255, 51, 0);
         Assert.Equal(1.0, View(viewer)->Red, 12);
         Assert.Equal(0.2, View(viewer)->Green, 12);
         Assert.Equal(0.0, View(viewer)->Blue, 12);
@@ -80,83 +80,83 @@ public unsafe class ViewerTests
     [Fact]
     public void SelectionFollowsWhatIsDetected()
     {
-        eval_pf* viewer = Start();
-        Module1.eval_v(viewer);
-        Assert.False(Module1.eval_f(viewer));
+        Viewer* viewer = Start();
+        Module1.Select(viewer);
+        Assert.False(Module1.IsObjectSelected(viewer));
 
-        Module1.eval_a(viewer, 50, 60);
-        Module1.eval_v(viewer);
-        Assert.True(Module1.eval_f(viewer));
+        Module1.MoveTo(viewer, 50, 60);
+        Module1.Select(viewer);
+        Assert.True(Module1.IsObjectSelected(viewer));
 
-        Module1.eval_a(viewer, 500, 60);
-        Module1.eval_v(viewer);
-        Assert.False(Module1.eval_f(viewer));
+        Module1.MoveTo(viewer, 500, 60);
+        Module1.Select(viewer);
+        Assert.False(Module1.IsObjectSelected(viewer));
 
         Assert.Equal(1, Module1.eval_ao(viewer, 7));
         Assert.Equal(1, Context(viewer)->LocalContexts);
-        Assert.Equal(eval_w.Mode4, Context(viewer)->Mode);
+        Assert.Equal(ShapeKind.Mode4, Context(viewer)->Mode);
     }
 
     [Fact]
     public void RectangleAndShiftSelection()
     {
-        eval_pf* viewer = Start();
-        Module1.eval_a(viewer, 50, 60);
-        Module1.eval_b(viewer, 0, 0, 40, 40);
-        Assert.False(Module1.eval_f(viewer));
-        Module1.eval_b(viewer, 0, 0, 100, 100);
-        Assert.True(Module1.eval_f(viewer));
+        Viewer* viewer = Start();
+        Module1.MoveTo(viewer, 50, 60);
+        Module1.Select(viewer, 0, 0, 40, 40);
+        Assert.False(Module1.IsObjectSelected(viewer));
+        Module1.Select(viewer, 0, 0, 100, 100);
+        Assert.True(Module1.IsObjectSelected(viewer));
 
-        Module1.eval_a(viewer, 0, 0, 100, 100);
-        Assert.False(Module1.eval_f(viewer));
-        Module1.eval_u(viewer);
-        Assert.True(Module1.eval_f(viewer));
+        Module1.ShiftSelect(viewer, 0, 0, 100, 100);
+        Assert.False(Module1.IsObjectSelected(viewer));
+        Module1.ShiftSelect(viewer);
+        Assert.True(Module1.IsObjectSelected(viewer));
 
         // A rectangle dragged from its lower right corner to its upper left is the same rectangle.
-        Module1.eval_b(viewer, 100, 100, 0, 0);
-        Assert.True(Module1.eval_f(viewer));
-        Module1.eval_a(viewer, 100, 100, 0, 0);
-        Assert.False(Module1.eval_f(viewer));
+        Module1.Select(viewer, 100, 100, 0, 0);
+        Assert.True(Module1.IsObjectSelected(viewer));
+        Module1.ShiftSelect(viewer, 100, 100, 0, 0);
+        Assert.False(Module1.IsObjectSelected(viewer));
 
-        Module1.eval_t(viewer);
+        Module1.UpdateCurrentViewer(viewer);
         Assert.Equal(1, Context(viewer)->ViewerUpdates);
     }
 
     [Fact]
     public void SettingsAndColourBands()
     {
-        eval_pf* viewer = Start();
+        Viewer* viewer = Start();
         Module1.eval_af(viewer, 17);
         Assert.Equal((17, 17), (Module1.eval_awi, Module1.eval_aps));
 
-        (int value, eval_i colour)[] bands =
+        (int value, ColorName colour)[] bands =
         {
-            (5, 0), (15, 0), (25, eval_i.Color412), (35, eval_i.Color359), (45, eval_i.Color510),
-            (55, eval_i.Color229), (65, eval_i.Color22), (75, eval_i.Color261), (85, eval_i.Color27), (99, eval_i.Color516),
+            (5, 0), (15, 0), (25, ColorName.Color412), (35, ColorName.Color359), (45, ColorName.Color510),
+            (55, ColorName.Color229), (65, ColorName.Color22), (75, ColorName.Color261), (85, ColorName.Color27), (99, ColorName.Color516),
         };
-        foreach ((int value, eval_i colour) in bands)
+        foreach ((int value, ColorName colour) in bands)
         {
             Module1.eval_ae(viewer, value);
             Assert.Equal(colour, Module1.eval_apv);
         }
         Module1.eval_ae(viewer, 100);
         Module1.eval_ae(viewer, -1);
-        Assert.Equal(eval_i.Color516, Module1.eval_apv);
+        Assert.Equal(ColorName.Color516, Module1.eval_apv);
     }
 
     [Fact]
     public void SortIsAscendingAndLeavesShortArraysAlone()
     {
-        eval_pf* viewer = Start();
+        Viewer* viewer = Start();
         double[] values = { 3, -1, 2, 2, 0 };
         fixed (double* first = values)
         {
-            Module1.eval_a(viewer, first, values.Length);
+            Module1.Sort(viewer, first, values.Length);
             Assert.Equal(new double[] { -1, 0, 2, 2, 3 }, values);
 
             values[0] = 9;
-            Module1.eval_a(viewer, first, 1);
-            Module1.eval_a(viewer, first, 0);
+            Module1.Sort(viewer, first, 1);
+            Module1.Sort(viewer, first, 0);
             Assert.Equal(new double[] { 9, 0, 2, 2, 3 }, values);
         }
     }
@@ -164,26 +164,26 @@ public unsafe class ViewerTests
     [Fact]
     public void CommandsOnAViewerWithoutViewOrContextDoNothing()
     {
-        eval_pf viewer;
-        Module1.abl(&viewer.d8);
-        Module1.abj(&viewer.d9);
+        Viewer viewer;
+        Module1.Construct(&viewer.View);
+        Module1.Construct(&viewer.Context);
 
-        Module1.eval_z(&viewer);
-        Module1.eval_s(&viewer);
-        Module1.eval_d(&viewer, 0, 0, 10, 10);
-        Module1.eval_k(&viewer, 1, 2, 3);
-        Module1.eval_j(&viewer);
-        Module1.eval_a(&viewer, 1, 1);
-        Module1.eval_v(&viewer);
-        Module1.eval_a(&viewer, 0, 0, 1, 1);
-        Assert.Equal(-1f, Module1.eval_k(&viewer));
-        Assert.False(Module1.eval_f(&viewer));
+        Module1.Redraw(&viewer);
+        Module1.RightView(&viewer);
+        Module1.Zoom(&viewer, 0, 0, 10, 10);
+        Module1.SetBackgroundColor(&viewer, 1, 2, 3);
+        Module1.Reset(&viewer);
+        Module1.MoveTo(&viewer, 1, 1);
+        Module1.Select(&viewer);
+        Module1.ShiftSelect(&viewer, 0, 0, 1, 1);
+        Assert.Equal(-1f, Module1.GetScale(&viewer));
+        Assert.False(Module1.IsObjectSelected(&viewer));
 
         // With a context but no view, the commands that hand the view on do nothing either.
-        eval_pf* started = Start();
-        Module1.Destroy(&started->d8);
-        Module1.eval_a(started, 50, 60);
+        Viewer* started = Start();
+        Module1.Destroy(&started->View);
+        Module1.MoveTo(started, 50, 60);
         Assert.Equal(0, Context(started)->Detected);
-        Assert.Equal(-1f, Module1.eval_k(started));
+        Assert.Equal(-1f, Module1.GetScale(started));
     }
 }
