@@ -74,10 +74,10 @@ internal partial class Module1
 	/// Returns other, not obj, unlike the neighbouring helpers that hand back their first argument,
 	/// so a caller chaining on the result keeps working on other.
 	/// </summary>
-	internal static unsafe bi* eval_a(bi* obj, bi* other, double value)
+	internal static unsafe Vector* Multiplied(Vector* obj, Vector* other, double value)
 	{
-		Module1.eval_b(obj, other, value);
-		bi* result = other;
+		Module1.Multiply(obj, other, value);
+		Vector* result = other;
 		return result;
 	}
 
@@ -823,11 +823,11 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal static unsafe bk* eval_b(iy* obj)
+	internal static unsafe Point* GetOrigin(iy* obj)
 	{
-		// iy is passed on as bn and then as bj to GetOrigin. The returned bk pointer is whatever GetOrigin
-		// yields, with no check here.
-		bk* ptr = Module1.eval_a((bn*)obj);
+		// iy is passed on as bn and then as Axis to GetOrigin. The returned Point pointer is whatever
+		// GetOrigin yields, with no check here.
+		Point* ptr = Module1.GetOrigin((bn*)obj);
 		return ptr;
 	}
 
@@ -890,9 +890,9 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal static unsafe bk* eval_a(bn* obj)
+	internal static unsafe Point* GetOrigin(bn* obj)
 	{
-		bk* ptr = Module1.GetOrigin((bj*)obj);
+		Point* ptr = Module1.GetOrigin((Axis*)obj);
 		return ptr;
 	}
 
@@ -1364,7 +1364,7 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal static unsafe void eval_a(eval_ku* obj, int index, bk* item)
+	internal static unsafe void eval_a(eval_ku* obj, int index, Point* item)
 	{
 		// Forwards to the eval_km at byte offset 8 inside eval_ku. index and item pass through
 		// unchecked here, so any range rule on index belongs to eval_km.

@@ -447,9 +447,9 @@ internal unsafe partial class Module1
         eval_b((eval_co*)A_0);
     }
 
-    internal static eval_ne* eval_a(eval_ne* A_0, eval_be* A_1, eval_bf* A_2)
+    internal static eval_ne* Construct(eval_ne* A_0, Point2d* A_1, Direction2d* A_2)
     {
-        eval_a((eval_bd*)A_0, A_1, A_2);
+        Construct((Axis2d*)A_0, A_1, A_2);
         return A_0;
     }
 
@@ -639,9 +639,9 @@ internal unsafe partial class Module1
     /// A_3 goes through that reinterpreting cast before the call, and A_0 is returned so calls can
     /// be chained.
     /// </summary>
-    internal static bk* eval_a(bk* A_0, double A_1, double A_2, iy* A_3)
+    internal static Point* PointOnPlane(Point* A_0, double A_1, double A_2, iy* A_3)
     {
-        eval_a(A_0, A_1, A_2, eval_a(A_3));
+        PointOnPlane(A_0, A_1, A_2, eval_a(A_3));
         return A_0;
     }
 
@@ -1110,7 +1110,7 @@ internal unsafe partial class Module1
 
     internal static void eval_g2()
     {
-        awo = d(2d);
+        awo = Sqrt(2d);
     }
 
     internal static void aab(eval_nq* A_0)

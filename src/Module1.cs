@@ -105,7 +105,7 @@ internal unsafe partial class Module1
     /// Stores the nine values in row order: mRC goes to byte offset 8·(3·(R−1)+(C−1)). For example,
     /// m23 lands at 40 and m33 at 64, so the matrix spans 72 bytes.
     /// </summary>
-    internal static unsafe ba* Construct(ba* matrix, double m11, double m12, double m13, double m21, double m22, double m23, double m31, double m32, double m33)
+    internal static unsafe Matrix* Construct(Matrix* matrix, double m11, double m12, double m13, double m21, double m22, double m23, double m31, double m32, double m33)
     {
         *(double*)matrix = m11;
         *(double*)((byte*)matrix + 8) = m12;
@@ -119,17 +119,17 @@ internal unsafe partial class Module1
         return matrix;
     }
     /// <summary>
-    /// bb is three consecutive doubles x, y, z at byte offsets 0, 8 and 16. Every vector, point and
+    /// XYZ is three consecutive doubles x, y, z at byte offsets 0, 8 and 16. Every vector, point and
     /// direction helper here relies on this 24-byte layout. This overload sets all three to zero.
     /// </summary>
-    internal static unsafe bb* Construct(bb* vector)
+    internal static unsafe XYZ* Construct(XYZ* vector)
     {
         *(double*)vector = 0;
         *(double*)((byte*)vector + 8) = 0;
         *(double*)((byte*)vector + 16) = 0;
         return vector;
     }
-    internal static unsafe bb* Construct(bb* vector, double x, double y, double z)
+    internal static unsafe XYZ* Construct(XYZ* vector, double x, double y, double z)
     {
         *(double*)vector = x;
         *(double*)((byte*)vector + 8) = y;
@@ -137,47 +137,47 @@ internal unsafe partial class Module1
         return vector;
     }
     /// <summary>
-    /// Each setter writes one component at its bb offset and leaves the other two as they were.
+    /// Each setter writes one component at its XYZ offset and leaves the other two as they were.
     /// </summary>
-    internal static unsafe void SetX(bb* vector, double value)
+    internal static unsafe void SetX(XYZ* vector, double value)
     {
         *(double*)vector = value;
     }
-    internal static unsafe void SetY(bb* vector, double value)
+    internal static unsafe void SetY(XYZ* vector, double value)
     {
         *(double*)((byte*)vector + 8) = value;
     }
-    internal static unsafe void SetZ(bb* vector, double value)
+    internal static unsafe void SetZ(XYZ* vector, double value)
     {
         *(double*)((byte*)vector + 16) = value;
     }
-    internal static unsafe double GetX(bb* vector)
+    internal static unsafe double GetX(XYZ* vector)
     {
         double result;
         result = *(double*)vector;
         return result;
     }
-    internal static unsafe double GetY(bb* vector)
+    internal static unsafe double GetY(XYZ* vector)
     {
         double result;
         result = *(double*)((byte*)vector + 8);
         return result;
     }
-    internal static unsafe double GetZ(bb* vector)
+    internal static unsafe double GetZ(XYZ* vector)
     {
         double result;
         result = *(double*)((byte*)vector + 16);
         return result;
     }
-    internal static unsafe double Length(bb* vector)
+    internal static unsafe double Length(XYZ* vector)
     {
         double result;
         // The squares are summed without rescaling. A component above about 1.3E154 makes the sum
         // infinite, and components below about 1.5E-154 square to subnormals or zero.
-        result = d(*(double*)vector * *(double*)vector + *(double*)((byte*)vector + 8) * *(double*)((byte*)vector + 8) + *(double*)((byte*)vector + 16) * *(double*)((byte*)vector + 16));
+        result = Sqrt(*(double*)vector * *(double*)vector + *(double*)((byte*)vector + 8) * *(double*)((byte*)vector + 8) + *(double*)((byte*)vector + 16) * *(double*)((byte*)vector + 16));
         return result;
     }
-    internal static unsafe void Cross(bb* vector, bb* other)
+    internal static unsafe void Cross(XYZ* vector, XYZ* other)
     {
         double newY;
         double newX;
@@ -191,7 +191,7 @@ internal unsafe partial class Module1
         *(double*)vector = newX;
         *(double*)((byte*)vector + 8) = newY;
     }
-    internal static unsafe void CrossTriple(bb* vector, bb* first, bb* second)
+    internal static unsafe void CrossTriple(XYZ* vector, XYZ* first, XYZ* second)
     {
         double newY;
         double newX;
@@ -209,19 +209,19 @@ internal unsafe partial class Module1
     /// The divisor is not checked. Zero turns nonzero components into signed infinities and zero
     /// components into NaN, as IEEE division does.
     /// </summary>
-    internal static unsafe void Divide(bb* vector, double divisor)
+    internal static unsafe void Divide(XYZ* vector, double divisor)
     {
         *(double*)vector = *(double*)vector / divisor;
         *(double*)((byte*)vector + 8) = *(double*)((byte*)vector + 8) / divisor;
         *(double*)((byte*)vector + 16) = *(double*)((byte*)vector + 16) / divisor;
     }
-    internal static unsafe void Scale(bb* vector, double factor)
+    internal static unsafe void Scale(XYZ* vector, double factor)
     {
         *(double*)vector = *(double*)vector * factor;
         *(double*)((byte*)vector + 8) = *(double*)((byte*)vector + 8) * factor;
         *(double*)((byte*)vector + 16) = *(double*)((byte*)vector + 16) * factor;
     }
-    internal static unsafe void Negate(bb* vector)
+    internal static unsafe void Negate(XYZ* vector)
     {
         *(double*)vector = -*(double*)vector;
         *(double*)((byte*)vector + 8) = -*(double*)((byte*)vector + 8);
@@ -232,53 +232,53 @@ internal unsafe partial class Module1
     /// differences are evaluated as arguments before Construct stores anything, so target may be
     /// the same pointer as minuend or subtrahend. Example: (5,2,1) − (1,1,1) stores (4,1,0).
     /// </summary>
-    internal static unsafe bb* Subtract(bb* minuend, bb* target, bb* subtrahend)
+    internal static unsafe XYZ* Subtract(XYZ* minuend, XYZ* target, XYZ* subtrahend)
     {
-        bb* result;
-        bb* difference;
+        XYZ* result;
+        XYZ* difference;
         difference = target;
         Construct(difference, *(double*)minuend - *(double*)subtrahend, *(double*)((byte*)minuend + 8) - *(double*)((byte*)subtrahend + 8), *(double*)((byte*)minuend + 16) - *(double*)((byte*)subtrahend + 16));
         result = difference;
         return result;
     }
     /// <summary>
-    /// Directions are read through the bb layout, so x, y and z sit at offsets 0, 8 and 16.
+    /// Directions are read through the XYZ layout, so x, y and z sit at offsets 0, 8 and 16.
     /// </summary>
-    internal static unsafe double GetX(bh* direction)
+    internal static unsafe double GetX(Direction* direction)
     {
         double result;
-        result = GetX((bb*)direction);
+        result = GetX((XYZ*)direction);
         return result;
     }
-    internal static unsafe double GetY(bh* direction)
+    internal static unsafe double GetY(Direction* direction)
     {
         double result;
-        result = GetY((bb*)direction);
+        result = GetY((XYZ*)direction);
         return result;
     }
-    internal static unsafe double GetZ(bh* direction)
+    internal static unsafe double GetZ(Direction* direction)
     {
         double result;
-        result = GetZ((bb*)direction);
+        result = GetZ((XYZ*)direction);
         return result;
     }
     /// <summary>
     /// Flips the stored direction in place. Zero components become -0.0, which still compares equal
     /// to 0.0.
     /// </summary>
-    internal static unsafe void Negate(bh* direction)
+    internal static unsafe void Negate(Direction* direction)
     {
-        Negate((bb*)direction);
+        Negate((XYZ*)direction);
     }
     /// <summary>
     /// This is a pointer reinterpretation, not a copy, so writes through the returned vector change
     /// item.
     /// </summary>
-    internal static unsafe bb* AsVector(bi* item)
+    internal static unsafe XYZ* AsVector(Vector* item)
     {
-        bb* result;
-        bb* vector;
-        vector = (bb*)item;
+        XYZ* result;
+        XYZ* vector;
+        vector = (XYZ*)item;
         result = vector;
         return result;
     }
@@ -287,52 +287,52 @@ internal unsafe partial class Module1
     /// vector at 88. 88 is 16 plus the matrix's 72 bytes, so the vector directly follows the
     /// matrix.
     /// </summary>
-    internal static unsafe eval_bl* Construct(eval_bl* item)
+    internal static unsafe Transform* Construct(Transform* item)
     {
         *(double*)item = 1;
         *(int*)((byte*)item + 8) = 0;
-        Construct((ba*)((byte*)item + 16), 1, 0, 0, 0, 1, 0, 0, 0, 1);
-        Construct((bb*)((byte*)item + 88), 0, 0, 0);
+        Construct((Matrix*)((byte*)item + 16), 1, 0, 0, 0, 1, 0, 0, 0, 1);
+        Construct((XYZ*)((byte*)item + 88), 0, 0, 0);
         return item;
     }
     /// <summary>
-    /// A point is stored exactly like a bb vector, which is why the vector Construct fills it.
+    /// A point is stored exactly like an XYZ vector, which is why the vector Construct fills it.
     /// </summary>
-    internal static unsafe bk* Construct(bk* point, double x, double y, double z)
+    internal static unsafe Point* Construct(Point* point, double x, double y, double z)
     {
-        bk* result;
-        bk* constructed;
-        Construct((bb*)point, x, y, z);
+        Point* result;
+        Point* constructed;
+        Construct((XYZ*)point, x, y, z);
         constructed = point;
         result = constructed;
         return result;
     }
-    internal static unsafe double GetX(bk* point)
+    internal static unsafe double GetX(Point* point)
     {
         double result;
-        result = GetX((bb*)point);
+        result = GetX((XYZ*)point);
         return result;
     }
-    internal static unsafe double GetY(bk* point)
+    internal static unsafe double GetY(Point* point)
     {
         double result;
-        result = GetY((bb*)point);
+        result = GetY((XYZ*)point);
         return result;
     }
-    internal static unsafe double GetZ(bk* point)
+    internal static unsafe double GetZ(Point* point)
     {
         double result;
-        result = GetZ((bb*)point);
+        result = GetZ((XYZ*)point);
         return result;
     }
     /// <summary>
-    /// The point shares the bb layout, so the returned vector aliases the point's own coordinates.
+    /// The point shares the XYZ layout, so the returned vector aliases the point's own coordinates.
     /// </summary>
-    internal static unsafe bb* AsVector(bk* point)
+    internal static unsafe XYZ* AsVector(Point* point)
     {
-        bb* result;
-        bb* vector;
-        vector = (bb*)point;
+        XYZ* result;
+        XYZ* vector;
+        vector = (XYZ*)point;
         result = vector;
         return result;
     }
@@ -341,29 +341,29 @@ internal unsafe partial class Module1
     /// three doubles. The default sets the origin to (0,0,0) and passes (0,0,1) for the direction
     /// slot. GetOrigin and GetDirection read these same two offsets.
     /// </summary>
-    internal static unsafe bj* Construct(bj* axis)
+    internal static unsafe Axis* Construct(Axis* axis)
     {
-        bj* result;
-        bj* constructed;
-        Construct((bk*)axis, 0, 0, 0);
-        eval_a((bh*)((byte*)axis + 24), 0, 0, 1);
+        Axis* result;
+        Axis* constructed;
+        Construct((Point*)axis, 0, 0, 0);
+        Construct((Direction*)((byte*)axis + 24), 0, 0, 1);
         constructed = axis;
         result = constructed;
         return result;
     }
-    internal static unsafe bh* GetDirection(bj* axis)
+    internal static unsafe Direction* GetDirection(Axis* axis)
     {
-        bh* result;
-        bh* direction;
-        direction = (bh*)((byte*)axis + 24);
+        Direction* result;
+        Direction* direction;
+        direction = (Direction*)((byte*)axis + 24);
         result = direction;
         return result;
     }
-    internal static unsafe bk* GetOrigin(bj* axis)
+    internal static unsafe Point* GetOrigin(Axis* axis)
     {
-        bk* result;
-        bk* origin;
-        origin = (bk*)axis;
+        Point* result;
+        Point* origin;
+        origin = (Point*)axis;
         result = origin;
         return result;
     }
@@ -387,27 +387,27 @@ internal unsafe partial class Module1
     /// pointer can be returned as the axis pointer. The first and second directions follow at 48
     /// and 72.
     /// </summary>
-    internal static unsafe bj* GetAxis(bm* frame)
+    internal static unsafe Axis* GetAxis(Frame* frame)
     {
-        bj* result;
-        bj* axis;
-        axis = (bj*)frame;
+        Axis* result;
+        Axis* axis;
+        axis = (Axis*)frame;
         result = axis;
         return result;
     }
-    internal static unsafe bh* GetSecondDirection(bm* frame)
+    internal static unsafe Direction* GetSecondDirection(Frame* frame)
     {
-        bh* result;
-        bh* direction;
-        direction = (bh*)((byte*)frame + 72);
+        Direction* result;
+        Direction* direction;
+        direction = (Direction*)((byte*)frame + 72);
         result = direction;
         return result;
     }
-    internal static unsafe bh* GetFirstDirection(bm* frame)
+    internal static unsafe Direction* GetFirstDirection(Frame* frame)
     {
-        bh* result;
-        bh* direction;
-        direction = (bh*)((byte*)frame + 48);
+        Direction* result;
+        Direction* direction;
+        direction = (Direction*)((byte*)frame + 48);
         result = direction;
         return result;
     }

@@ -220,26 +220,26 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct eval_fr { }
 
 
-// Geometry (bb, bi, bk, bh x y z; ba nine in row order; bj a point then a direction; bm, bn and iy
-// a frame) and the objects whose members the files read at fixed offsets.
-[StructLayout(LayoutKind.Sequential, Size = 72)] internal struct ba { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct bb { }
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct bc { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct bh { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct bi { }
-[StructLayout(LayoutKind.Sequential, Size = 48)] internal struct bj { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct bk { }
-[StructLayout(LayoutKind.Sequential, Size = 96)] internal struct bm { }
+// Geometry (XYZ, Vector, Point, Direction x y z; Matrix nine in row order; Axis a point then a
+// direction; Frame, bn and iy a frame) and the objects whose members the files read at fixed offsets.
+[StructLayout(LayoutKind.Sequential, Size = 72)] internal struct Matrix { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct XYZ { }
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct XY { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Direction { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Vector { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] internal struct Axis { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Point { }
+[StructLayout(LayoutKind.Sequential, Size = 96)] internal struct Frame { }
 [StructLayout(LayoutKind.Sequential, Size = 96)] internal struct bn { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct eval_ak { }
 [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct eval_aq { }
 [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct eval_b6 { }
-[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct eval_bd { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct Axis2d { }
 [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct eval_ne { }
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct eval_be { }
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct eval_bf { }
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct Point2d { }
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct Direction2d { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct eval_bg { }
-[StructLayout(LayoutKind.Sequential, Size = 112)] internal struct eval_bl { }
+[StructLayout(LayoutKind.Sequential, Size = 112)] internal struct Transform { }
 [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct eval_bq { }
 [StructLayout(LayoutKind.Sequential, Size = 196)] internal struct eval_bx { }
 [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct eval_c5 { }

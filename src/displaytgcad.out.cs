@@ -602,26 +602,26 @@ internal unsafe partial class Module1
 
 	/// <summary>
 	/// Adds the squared differences of the three coordinates read by GetX, GetY and GetZ, then
-	/// passes the sum to d. For example, (1,2,2) against (0,0,0) gives 1 + 4 + 4 = 9 as the sum.
+	/// passes the sum to Sqrt. For example, (1,2,2) against (0,0,0) gives 1 + 4 + 4 = 9 as the sum.
 	/// </summary>
-	internal static double eval_a(bk* self, bk* other)
+	internal static double Distance(Point* self, Point* other)
 	{
 		double result;
 		double sum = 0.0;
 		byte* otherPoint = (byte*)other;
-		double diff = GetX((bb*)self);
-		diff -= GetX((bb*)otherPoint);
+		double diff = GetX((XYZ*)self);
+		diff -= GetX((XYZ*)otherPoint);
 		diff *= diff;
 		sum += diff;
-		diff = GetY((bb*)self);
-		diff -= GetY((bb*)otherPoint);
+		diff = GetY((XYZ*)self);
+		diff -= GetY((XYZ*)otherPoint);
 		diff *= diff;
 		sum += diff;
-		diff = GetZ((bb*)self);
-		diff -= GetZ((bb*)otherPoint);
+		diff = GetZ((XYZ*)self);
+		diff -= GetZ((XYZ*)otherPoint);
 		diff *= diff;
 		sum += diff;
-		result = d(sum);
+		result = Sqrt(sum);
 		return result;
 	}
 
@@ -630,7 +630,7 @@ internal unsafe partial class Module1
 	/// offsets 0, 32 and 64 are elements 0, 4 and 8, the diagonal. Every other element is set to
 	/// 0.0, so no earlier contents survive.
 	/// </summary>
-	internal static void eval_a(ba* self)
+	internal static void SetIdentity(Matrix* self)
 	{
 		*(double*)((byte*)self + 64) = 1.0;
 		*(double*)((byte*)self + 32) = 1.0;
@@ -643,9 +643,9 @@ internal unsafe partial class Module1
 		*(double*)((byte*)self + 8) = 0.0;
 	}
 
-	internal static void eval_a(bk* self, double x, double y, double z)
+	internal static void SetCoord(Point* self, double x, double y, double z)
 	{
-		eval_a((bb*)self, x, y, z);
+		SetCoord((XYZ*)self, x, y, z);
 	}
 
 	internal static eval_cl* eval_a(eval_cl* self, eval_cl* other)
@@ -677,14 +677,14 @@ internal unsafe partial class Module1
 
 	/// <summary>
 	/// Same idea as the 3D version, using only the two coordinates at offsets 0 and 8. For example,
-	/// (3,4) against (0,0) passes 25 to d.
+	/// (3,4) against (0,0) passes 25 to Sqrt.
 	/// </summary>
-	internal static double eval_a(eval_be* self, eval_be* other)
+	internal static double Distance(Point2d* self, Point2d* other)
 	{
-		bc* otherPoint = (bc*)other;
-		double dx = eval_a((bc*)self) - eval_a(otherPoint);
-		double dy = eval_b((bc*)self) - eval_b(otherPoint);
-		return d(dx*dx + dy*dy);
+		XY* otherPoint = (XY*)other;
+		double dx = GetX((XY*)self) - GetX(otherPoint);
+		double dy = GetY((XY*)self) - GetY(otherPoint);
+		return Sqrt(dx*dx + dy*dy);
 	}
 
 	internal static eval_q3* vh(eval_cc* self)
@@ -1041,20 +1041,20 @@ internal unsafe partial class Module1
 		return self;
 	}
 
-	internal static bc* eval_a(eval_bf* self)
+	internal static XY* AsVector(Direction2d* self)
 	{
-		return (bc*)self;
+		return (XY*)self;
 	}
 
-	internal static bi* vc(bi* self)
+	internal static Vector* Construct(Vector* self)
 	{
-		Construct((bb*)self);
+		Construct((XYZ*)self);
 		return self;
 	}
 
-	internal static bk* vd(bk* self)
+	internal static Point* Construct(Point* self)
 	{
-		Construct((bb*)self);
+		Construct((XYZ*)self);
 		return self;
 	}
 
@@ -1067,9 +1067,9 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Gives (1,0,0) as the starting direction, not a zero vector.
 	/// </summary>
-	internal static bh* xh(bh* self)
+	internal static Direction* Construct(Direction* self)
 	{
-		Construct((bb*)self, 1.0, 0.0, 0.0);
+		Construct((XYZ*)self, 1.0, 0.0, 0.0);
 		return self;
 	}
 
@@ -1094,7 +1094,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Layout is x at offset 0, y at 8 and z at 16, each a double.
 	/// </summary>
-	internal static void eval_a(bb* self, double x, double y, double z)
+	internal static void SetCoord(XYZ* self, double x, double y, double z)
 	{
 		*(double*)self = x;
 		*(double*)((byte*)self + 8) = y;
@@ -1154,73 +1154,73 @@ internal unsafe partial class Module1
 		return self;
 	}
 
-	internal static bi* eval_a(bi* self, double x, double y, double z)
+	internal static Vector* Construct(Vector* self, double x, double y, double z)
 	{
-		Construct((bb*)self, x, y, z);
+		Construct((XYZ*)self, x, y, z);
 		return self;
 	}
 
-	internal static double eval_c(eval_be* self)
+	internal static double GetY(Point2d* self)
 	{
-		return eval_b((bc*)self);
+		return GetY((XY*)self);
 	}
 
-	internal static double eval_b(eval_be* self)
+	internal static double GetX(Point2d* self)
 	{
-		return eval_a((bc*)self);
+		return GetX((XY*)self);
 	}
 
 	/// <summary>
 	/// Subtracts other from self component-wise, in place. other is only read.
 	/// </summary>
-	internal static void eval_a(bc* self, bc* other)
+	internal static void Subtract(XY* self, XY* other)
 	{
 		*(double*)self = *(double*)self - *(double*)other;
 		*(double*)((byte*)self + 8) = *(double*)((byte*)self + 8) - *(double*)((byte*)other + 8);
 	}
 
-	internal static bc* eval_a(eval_bg* self)
+	internal static XY* AsVector(eval_bg* self)
 	{
-		return (bc*)self;
+		return (XY*)self;
 	}
 
-	internal static eval_be* eval_a(eval_be* self, double x, double y)
+	internal static Point2d* Construct(Point2d* self, double x, double y)
 	{
-		eval_a((bc*)self, x, y);
+		Construct((XY*)self, x, y);
 		return self;
 	}
 
-	internal static bc* eval_a(eval_be* self)
+	internal static XY* AsVector(Point2d* self)
 	{
-		return (bc*)self;
+		return (XY*)self;
 	}
 
-	internal static eval_bf* eval_b(eval_bd* self)
+	internal static Direction2d* GetDirection(Axis2d* self)
 	{
-		return (eval_bf*)((byte*)self + 16);
+		return (Direction2d*)((byte*)self + 16);
 	}
 
-	internal static eval_be* eval_a(eval_bd* self)
+	internal static Point2d* GetOrigin(Axis2d* self)
 	{
-		return (eval_be*)self;
+		return (Point2d*)self;
 	}
 
 	/// <summary>
 	/// Layout is x at offset 0 and y at 8. self is returned so calls can be chained.
 	/// </summary>
-	internal static bc* eval_a(bc* self, double x, double y)
+	internal static XY* Construct(XY* self, double x, double y)
 	{
 		*(double*)self = x;
 		*(double*)((byte*)self + 8) = y;
 		return self;
 	}
 
-	internal static double eval_b(bc* self)
+	internal static double GetY(XY* self)
 	{
 		return *(double*)((byte*)self + 8);
 	}
 
-	internal static double eval_a(bc* self)
+	internal static double GetX(XY* self)
 	{
 		return *(double*)self;
 	}
@@ -1229,7 +1229,7 @@ internal unsafe partial class Module1
 	/// Returns x1*y2 - y1*x2. For example, (1,0) and (0,1) give 1, and swapping the arguments gives
 	/// -1. The result is 0 when the two vectors are parallel or either is zero.
 	/// </summary>
-	internal static double abp(bc* self, bc* other)
+	internal static double Crossed(XY* self, XY* other)
 	{
 		double result = (*(double*)self)*(*(double*)((byte*)other + 8)) - (*(double*)((byte*)self + 8))*(*(double*)other);
 		return result;
@@ -1238,16 +1238,15 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Writes only the first component at offset 0. The second is untouched.
 	/// </summary>
-	internal static void eval_b(bc* self, double x)
+	internal static void SetX(XY* self, double x)
 	{
 		*(double*)self = x;
 	}
 
 	/// <summary>
-	/// Despite sharing the eval_a name with the getter of the value at offset 0, this overload
-	/// writes the second component at offset 8.
+	/// Writes only the second component at offset 8. The first is untouched.
 	/// </summary>
-	internal static void eval_a(bc* self, double y)
+	internal static void SetY(XY* self, double y)
 	{
 		*(double*)((byte*)self + 8) = y;
 	}
@@ -1255,28 +1254,28 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Both components become 0.0. The same pointer is returned for chaining.
 	/// </summary>
-	internal static bc* abr(bc* self)
+	internal static XY* Construct(XY* self)
 	{
 		*(double*)self = 0.0;
 		*(double*)((byte*)self + 8) = 0.0;
 		return self;
 	}
 
-	internal static eval_be* abq(eval_be* self)
+	internal static Point2d* Construct(Point2d* self)
 	{
-		abr((bc*)self);
+		Construct((XY*)self);
 		return self;
 	}
 
 	/// <summary>
-	/// Runs the bj setup first, then sets the two bh members. The one at offset 48 gets (0,1,0) and
-	/// the one at 72 gets (1,0,0), so later setup does not overwrite them.
+	/// Runs the Axis setup first, then sets the two Direction members. The one at offset 48 gets
+	/// (0,1,0) and the one at 72 gets (1,0,0), so later setup does not overwrite them.
 	/// </summary>
-	internal static bm* vf(bm* self)
+	internal static Frame* Construct(Frame* self)
 	{
-		Construct((bj*)self);
-		eval_a((bh*)((byte*)self + 48), 0.0, 1.0, 0.0);
-		eval_a((bh*)((byte*)self + 72), 1.0, 0.0, 0.0);
+		Construct((Axis*)self);
+		Construct((Direction*)((byte*)self + 48), 0.0, 1.0, 0.0);
+		Construct((Direction*)((byte*)self + 72), 1.0, 0.0, 0.0);
 		return self;
 	}
 

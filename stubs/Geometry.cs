@@ -4,7 +4,7 @@ using System;
 
 internal unsafe partial class Module1
 {
-    internal static double d(double value)
+    internal static double Sqrt(double value)
     {
         return Math.Sqrt(value);
     }
@@ -21,41 +21,41 @@ internal unsafe partial class Module1
     /// <summary>
     /// A direction from three components, stored with length 1.
     /// </summary>
-    internal static void eval_a(bh* direction, double x, double y, double z)
+    internal static void Construct(Direction* direction, double x, double y, double z)
     {
-        Construct((bb*)direction, x, y, z);
-        Divide((bb*)direction, Length((bb*)direction));
+        Construct((XYZ*)direction, x, y, z);
+        Divide((XYZ*)direction, Length((XYZ*)direction));
     }
 
     /// <summary>
     /// Writes vector times factor into result, the middle parameter.
     /// </summary>
-    internal static void eval_b(bi* vector, bi* result, double factor)
+    internal static void Multiply(Vector* vector, Vector* result, double factor)
     {
-        Construct((bb*)result, GetX((bb*)vector), GetY((bb*)vector), GetZ((bb*)vector));
-        Scale((bb*)result, factor);
+        Construct((XYZ*)result, GetX((XYZ*)vector), GetY((XYZ*)vector), GetZ((XYZ*)vector));
+        Scale((XYZ*)result, factor);
     }
 
     /// <summary>
     /// The point at (u,v) on the plane of the frame: its origin plus u times its X direction (at 72)
     /// plus v times its Y direction (at 48).
     /// </summary>
-    internal static void eval_a(bk* point, double u, double v, bn* frame)
+    internal static void PointOnPlane(Point* point, double u, double v, bn* frame)
     {
-        bk* origin = GetOrigin((bj*)frame);
-        bb* xDirection = (bb*)((byte*)frame + 72);
-        bb* yDirection = (bb*)((byte*)frame + 48);
+        Point* origin = GetOrigin((Axis*)frame);
+        XYZ* xDirection = (XYZ*)((byte*)frame + 72);
+        XYZ* yDirection = (XYZ*)((byte*)frame + 48);
         Construct(point, GetX(origin) + u * GetX(xDirection) + v * GetX(yDirection), GetY(origin) + u * GetY(xDirection) + v * GetY(yDirection), GetZ(origin) + u * GetZ(xDirection) + v * GetZ(yDirection));
     }
 
     /// <summary>
     /// A 2D axis: the point at 0 and the direction at 16.
     /// </summary>
-    internal static void eval_a(eval_bd* axis, eval_be* location, eval_bf* direction)
+    internal static void Construct(Axis2d* axis, Point2d* location, Direction2d* direction)
     {
-        bc* point = eval_a(eval_a(axis));
-        bc* axisDirection = eval_a(eval_b(axis));
-        eval_a(point, eval_a((bc*)location), eval_b((bc*)location));
-        eval_a(axisDirection, eval_a(eval_a(direction)), eval_b(eval_a(direction)));
+        XY* point = AsVector(GetOrigin(axis));
+        XY* axisDirection = AsVector(GetDirection(axis));
+        Construct(point, GetX((XY*)location), GetY((XY*)location));
+        Construct(axisDirection, GetX(AsVector(direction)), GetY(AsVector(direction)));
     }
 }

@@ -25,7 +25,7 @@ internal unsafe struct eval_km
 {
     internal int Lower;
     internal int Upper;
-    internal bk* Points;
+    internal Point* Points;
 }
 
 /// <summary>
@@ -117,7 +117,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void eval_a(eval_km* array, int index, bk* point)
+    internal static void eval_a(eval_km* array, int index, Point* point)
     {
         if (index < array->Lower || index > array->Upper)
         {

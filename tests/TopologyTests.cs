@@ -107,19 +107,19 @@ public unsafe class TopologyTests
     public void PointArrayStoresThePointAtItsIndex()
     {
         // Points 1 to 3 sit at points[1] to points[3]; points[0] and points[4] lie outside.
-        bk* points = stackalloc bk[5];
+        Point* points = stackalloc Point[5];
         eval_ku array;
         eval_km* inner = (eval_km*)((byte*)&array + 8);
         inner->Lower = 1;
         inner->Upper = 3;
         inner->Points = points;
-        bk p;
+        Point p;
         Module1.Construct(&p, 1, 2, 3);
         Module1.eval_a(&array, 2, &p);
         Assert.Equal((1.0, 2.0, 3.0), (Module1.GetX(points + 2), Module1.GetY(points + 2), Module1.GetZ(points + 2)));
 
         eval_ku* held = &array;
-        bk* point = &p;
+        Point* point = &p;
         Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 0, point));
         Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 4, point));
         Assert.Equal((0.0, 0.0), (Module1.GetX(points), Module1.GetX(points + 4)));
