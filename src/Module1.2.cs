@@ -1,21 +1,21 @@
 internal partial class Module1
 {
 	/// <summary>
-	/// Returns 0 whenever vq reports nonzero, whatever kind is. Otherwise it returns 1 when
-	/// eval_c(obj) differs from kind and 0 when they match. So 1 means vq gave 0 and the kind is
+	/// Returns 0 whenever IsNull reports nonzero, whatever kind is. Otherwise it returns 1 when
+	/// GetKind(obj) differs from kind and 0 when they match. So 1 means IsNull gave 0 and the kind is
 	/// not the expected one.
 	/// </summary>
-	internal static unsafe uint eval_t(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_t(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num  = 1;
 			}
@@ -63,11 +63,11 @@ internal partial class Module1
 		Module1.Destroy((eval_f2*)obj);
 	}
 
-	internal static unsafe void eval_a(eval_cb* obj, eval_b9* other)
+	internal static unsafe void eval_a(Shape* obj, Location* other)
 	{
-		// The eval_b9 part sits at byte offset 4 inside eval_cb. The offset is fixed in bytes, so
-		// any change to what precedes it in eval_cb breaks this forward and the comparison in xg.
-		Module1.eval_a((eval_b9*)((nint)obj  + 4), other);
+		// The Location part sits at byte offset 4 inside Shape. The offset is fixed in bytes, so
+		// any change to what precedes it in Shape breaks this forward and the comparison in xg.
+		Module1.eval_a((Location*)((nint)obj  + 4), other);
 	}
 
 	/// <summary>
@@ -96,7 +96,7 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal static unsafe eval_x xj(eval_cb* obj)
+	internal static unsafe eval_x xj(Shape* obj)
 	{
 		// Reads the 32-bit int at byte offset 8 and casts it to eval_x. A C# enum cast does not
 		// check its range, so any stored int passes through, even one that matches no eval_x
@@ -119,17 +119,17 @@ internal partial class Module1
 	/// Same rule as eval_t. The lettered variants from eval_r down to eval_c repeat it line for
 	/// line, so a change to the rule has to be made in each.
 	/// </summary>
-	internal static unsafe uint eval_s(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_s(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj)!= kind)
+			if (Module1.GetKind(obj)!= kind)
 			{
 				num = 1;
 			}
@@ -201,17 +201,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_r(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_r(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}
@@ -288,17 +288,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_q(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_q(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}
@@ -343,17 +343,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_p(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_p(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num = 1;
 			}
@@ -404,17 +404,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_o(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_o(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}
@@ -465,17 +465,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_n(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_n(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}
@@ -520,17 +520,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_m(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_m(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}
@@ -575,17 +575,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_l(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_l(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj)!= kind)
+			if (Module1.GetKind(obj)!= kind)
 			{
 				num = 1;
 			}
@@ -625,9 +625,9 @@ internal partial class Module1
 
 	internal static unsafe eval_cq* eval_a(eval_cq* obj)
 	{
-		// Forwards obj as eval_cb and returns the same pointer, so eval_cq must start with the
-		// eval_cb layout.
-		Module1.eval_a((eval_cb*)obj);
+		// Forwards obj as Shape and returns the same pointer, so eval_cq must start with the
+		// Shape layout.
+		Module1.Construct((Shape*)obj);
 		return obj;
 	}
 
@@ -638,17 +638,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_k(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_k(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}
@@ -785,17 +785,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_j(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_j(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}
@@ -917,17 +917,17 @@ internal partial class Module1
 
 	internal static unsafe eval_fr* eval_a(eval_fr* obj)
 	{
-		// Forwards obj as eval_cb and returns the same pointer, so eval_fr must start with the
-		// eval_cb layout.
-		Module1.eval_a((eval_cb*)obj);
+		// Forwards obj as Shape and returns the same pointer, so eval_fr must start with the
+		// Shape layout.
+		Module1.Construct((Shape*)obj);
 		return obj;
 	}
 
 	internal static unsafe eval_fr* eval_a(eval_fr* obj, eval_fr* other)
 	{
-		// Unlike the Handle overloads, other is forwarded directly as eval_cb without first
+		// Unlike the Handle overloads, other is forwarded directly as Shape without first
 		// passing through the one-argument eval_a.
-		Module1.eval_a((eval_cb*)obj, (eval_cb*)other);
+		Module1.Assign((Shape*)obj, (Shape*)other);
 		eval_fr* result = obj;
 		return result;
 	}
@@ -964,17 +964,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_i(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_i(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num = 1;
 			}
@@ -1019,17 +1019,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_h(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_h(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj)!= kind)
+			if (Module1.GetKind(obj)!= kind)
 			{
 				num =  1;
 			}
@@ -1084,17 +1084,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_g(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_g(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj)!= kind)
+			if (Module1.GetKind(obj)!= kind)
 			{
 				num =  1;
 			}
@@ -1139,17 +1139,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_f(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_f(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 		  {
 				num = 1;
 			}
@@ -1217,20 +1217,20 @@ internal partial class Module1
 		Module1.Destroy((eval_f2*)obj);
 	}
 
-	internal static unsafe uint vg(eval_b9* obj, eval_b9* other)
+	internal static unsafe uint vg(Location* obj, Location* other)
 	{
-		// The result is xf's unchanged. xg treats any nonzero value as a match.
-		uint result = Module1.xf(obj, other);
+		// The result is IsEqual's unchanged. xg treats any nonzero value as a match.
+		uint result = Module1.IsEqual(obj, other);
 		return result;
 	}
 
-	internal static unsafe uint xg(eval_cb* obj, eval_cb* other)
+	internal static unsafe uint xg(Shape* obj, Shape* other)
 	{
 		uint result;
-		// Returns 1 only when IsSame gives nonzero for the two objects and the eval_b9 parts at offset
-		// 4 also compare nonzero. When IsSame gives 0, the second comparison is skipped and the result
+		// Returns 1 only when IsSame gives nonzero for the two objects and the Location parts at
+		// offset 4 also compare nonzero. When IsSame gives 0, the second comparison is skipped and the result
 		// is 0.
-		if (Module1.IsSame((Handle*)obj, (Handle*)other) != 0 && Module1.vg((eval_b9*)((nint)obj+ 4), (eval_b9*)((nint)other+ 4)) != 0U)
+		if (Module1.IsSame((Handle*)obj, (Handle*)other) != 0 && Module1.vg((Location*)((nint)obj+ 4), (Location*)((nint)other+ 4)) != 0U)
 		{
 			result = 1U;
 		}
@@ -1293,17 +1293,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_e(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_e(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}
@@ -1364,11 +1364,11 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal static unsafe void eval_a(eval_ku* obj, int index, Point* item)
+	internal static unsafe void SetValue(eval_ku* obj, int index, Point* item)
 	{
-		// Forwards to the eval_km at byte offset 8 inside eval_ku. index and item pass through
-		// unchecked here, so any range rule on index belongs to eval_km.
-		Module1.eval_a((eval_km*)((nint)obj  + 8), index, item);
+		// Forwards to the PointArray at byte offset 8 inside eval_ku. index and item pass through
+		// unchecked here, so any range rule on index belongs to PointArray.
+		Module1.SetValue((PointArray*)((nint)obj  + 8), index, item);
 	}
 
 	internal static unsafe void zi(eval_kl* obj)
@@ -1428,17 +1428,17 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint eval_d(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_d(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num = 1;
 			}
@@ -1487,17 +1487,17 @@ internal partial class Module1
 	/// This two-argument eval_c is a separate overload from the one-argument eval_c(obj) it calls,
 	/// whose result is compared with kind.
 	/// </summary>
-	internal static unsafe uint eval_c(eval_cb* obj, ShapeKind kind)
+	internal static unsafe uint eval_c(Shape* obj, ShapeKind kind)
 	{
 		uint result;
-		if (Module1.vq(obj) != 0U)
+		if (Module1.IsNull(obj) != 0U)
 		{
 			result = 0U;
 		}
 		else
 		{
 			int num;
-			if (Module1.eval_c(obj) != kind)
+			if (Module1.GetKind(obj) != kind)
 			{
 				num =  1;
 			}

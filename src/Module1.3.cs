@@ -43,16 +43,16 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The result is 0 whenever vq(A_0) is nonzero. Otherwise it is 1 exactly when eval_c(A_0)
+    /// The result is 0 whenever IsNull(A_0) is nonzero. Otherwise it is 1 exactly when GetKind(A_0)
     /// differs from A_1, and 0 when they match.
     /// </summary>
-    internal static uint eval_b(eval_cb* A_0, ShapeKind A_1)
+    internal static uint eval_b(Shape* A_0, ShapeKind A_1)
     {
         uint result = 0u;
-        if (vq(A_0) == 0)
+        if (IsNull(A_0) == 0)
         {
             int num;
-            if (eval_c(A_0) != A_1)
+            if (GetKind(A_0) != A_1)
             {
                 num = 1;
             }
@@ -188,71 +188,71 @@ internal unsafe partial class Module1
         return result2;
     }
 
-    internal static void eval_b(eval_ms* A_0)
+    internal static void eval_b(RealArray* A_0)
     {
-        eval_a(A_0);
+        Destroy(A_0);
     }
 
-    internal static double* eval_b(eval_ms* A_0, int A_1)
+    internal static double* eval_b(RealArray* A_0, int A_1)
     {
         double* result2 = eval_a(A_0, A_1);
         return result2;
     }
 
-    internal static double* zu(eval_ms* A_0, int A_1)
+    internal static double* zu(RealArray* A_0, int A_1)
     {
         double* result2 = zv(A_0, A_1);
         return result2;
     }
 
     /// <summary>
-    /// Returns the address of element A_1 in the double buffer ww after a bounds test. The lower
-    /// bound is the int stored at the very start of the struct, the upper bound is lw, and both are
-    /// inclusive.
+    /// Returns the address of element A_1 in the double buffer Values after a bounds test. The
+    /// lower bound is the int stored at the very start of the struct, the upper bound is Upper, and
+    /// both are inclusive.
     /// </summary>
-    internal static double* eval_a(eval_ms* A_0, int A_1)
+    internal static double* eval_a(RealArray* A_0, int A_1)
     {
-        // With a lower bound of 1 and lw of 4, indices 1 through 4 pass, while 0 or 5 raise
+        // With a lower bound of 1 and Upper of 4, indices 1 through 4 pass, while 0 or 5 raise
         // IndexOutOfRangeException, so control never reaches the address computation below.
-        if (A_1 < *(int*)A_0 || A_1 > A_0->lw)
+        if (A_1 < *(int*)A_0 || A_1 > A_0->Upper)
         {
             throw new System.IndexOutOfRangeException();
         }
 
-        // The offset is A_1 itself, not A_1 minus the lower bound. For example, A_1 = 3 gives ww
-        // plus 3 doubles, which is 24 bytes past ww.
-        double* result2 = A_0->ww + A_1;
+        // The offset is A_1 itself, not A_1 minus the lower bound. For example, A_1 = 3 gives Values
+        // plus 3 doubles, which is 24 bytes past Values.
+        double* result2 = A_0->Values + A_1;
         return result2;
     }
 
     /// <summary>
-    /// This has the same test and arithmetic as eval_a(eval_ms*, int), so keep the two in step when
-    /// either changes.
+    /// This has the same test and arithmetic as eval_a(RealArray*, int), so keep the two in step
+    /// when either changes.
     /// </summary>
-    internal static double* zv(eval_ms* A_0, int A_1)
+    internal static double* zv(RealArray* A_0, int A_1)
     {
-        if (A_1 < *(int*)A_0 || A_1 > A_0->lw)
+        if (A_1 < *(int*)A_0 || A_1 > A_0->Upper)
         {
             throw new System.IndexOutOfRangeException();
         }
 
-        double* result2 = A_0->ww + A_1;
+        double* result2 = A_0->Values + A_1;
         return result2;
     }
 
     /// <summary>
-    /// The fh field is reinterpreted as eval_ms, so its first int and its lw and ww members supply
-    /// the bounds and the buffer for the access.
+    /// The fh field is reinterpreted as RealArray, so its first int and its Upper and Values members
+    /// supply the bounds and the buffer for the access.
     /// </summary>
-    internal static void eval_a(eval_mr* A_0, int A_1, double* A_2)
+    internal static void SetValue(eval_mr* A_0, int A_1, double* A_2)
     {
         // Passes the address of fh, not a copy, so the third argument acts on storage inside A_0.
-        eval_a((eval_ms*)(&A_0->fh), A_1, A_2);
+        SetValue((RealArray*)(&A_0->fh), A_1, A_2);
     }
 
     internal static double* eval_a(eval_mr* A_0, int A_1)
     {
-        double* result2 = eval_b((eval_ms*)(&A_0->fh), A_1);
+        double* result2 = eval_b((RealArray*)(&A_0->fh), A_1);
         return result2;
     }
 
@@ -280,9 +280,9 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static eval_cb* eval_b(eval_iz* A_0, int A_1)
+    internal static Shape* GetShape(IndexedShapes* A_0, int A_1)
     {
-        eval_cb* result2 = acf(A_0, A_1);
+        Shape* result2 = FindKey(A_0, A_1);
         return result2;
     }
 
@@ -373,9 +373,9 @@ internal unsafe partial class Module1
         return A_0;
     }
 
-    internal static void eval_b(eval_km* A_0)
+    internal static void eval_b(PointArray* A_0)
     {
-        eval_a(A_0);
+        Destroy(A_0);
     }
 
     internal static void eval_b(eval_m4* A_0)
@@ -406,16 +406,16 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// This has the same body as eval_b(eval_cb*, eval_w), so the two overloads give identical
+    /// This has the same body as eval_b(Shape*, ShapeKind), so the two overloads give identical
     /// results for identical arguments.
     /// </summary>
-    internal static uint eval_a(eval_cb* A_0, ShapeKind A_1)
+    internal static uint eval_a(Shape* A_0, ShapeKind A_1)
     {
         uint result = 0u;
-        if (vq(A_0) == 0)
+        if (IsNull(A_0) == 0)
         {
             int num;
-            if (eval_c(A_0) != A_1)
+            if (GetKind(A_0) != A_1)
             {
                 num = 1;
             }

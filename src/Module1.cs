@@ -448,10 +448,10 @@ internal unsafe partial class Module1
         Destroy((eval_ar*)item);
     }
     /// <summary>
-    /// Unlike its neighbours, eval_b9 is destroyed through eval_b on eval_b8 rather than through
+    /// Unlike its neighbours, Location is destroyed through eval_b on eval_b8 rather than through
     /// the eval_ar chain.
     /// </summary>
-    internal static unsafe void Destroy(eval_b9* item)
+    internal static unsafe void Destroy(Location* item)
     {
         eval_b((eval_b8*)item);
     }
@@ -463,7 +463,7 @@ internal unsafe partial class Module1
     /// Assignment also goes through the two-argument eval_b on eval_b8, not the eval_ar Assign.
     /// </summary>
     [SpecialName]
-    internal static unsafe eval_b9* Assign(eval_b9* target, eval_b9* source)
+    internal static unsafe Location* Assign(Location* target, Location* source)
     {
         eval_b((eval_b8*)target, (eval_b8*)source);
         return target;
@@ -645,23 +645,23 @@ internal unsafe partial class Module1
     }
     internal static unsafe void Destroy(eval_ey* item)
     {
-        eval_b((eval_cb*)item);
+        Destroy((Shape*)item);
     }
     internal static unsafe void Destroy(eval_cq* item)
     {
-        eval_b((eval_cb*)item);
+        Destroy((Shape*)item);
     }
     internal static unsafe void Destroy(eval_fr* item)
     {
-        eval_b((eval_cb*)item);
+        Destroy((Shape*)item);
     }
     internal static unsafe void Destroy(eval_eb* item)
     {
-        eval_b((eval_cb*)item);
+        Destroy((Shape*)item);
     }
     internal static unsafe void Destroy(eval_ea* item)
     {
-        eval_b((eval_cb*)item);
+        Destroy((Shape*)item);
     }
     internal static unsafe void Destroy(eval_fs* item)
     {

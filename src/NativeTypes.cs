@@ -21,17 +21,17 @@ internal struct Viewer
 }
 
 /// <summary>
-/// A real array: the lower bound at 0, the upper bound lw, and ww, the buffer already shifted by
-/// the lower bound so that ww + index addresses the element.
+/// A real array: the lower bound at 0, the upper bound Upper, and Values, the buffer already
+/// shifted by the lower bound so that Values + index addresses the element.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 16)]
-internal unsafe struct eval_ms
+internal unsafe struct RealArray
 {
-    [FieldOffset(4)] internal int lw;
-    [FieldOffset(8)] internal double* ww;
+    [FieldOffset(4)] internal int Upper;
+    [FieldOffset(8)] internal double* Values;
 }
 
-internal struct eval_mr { internal eval_ms fh; }
+internal struct eval_mr { internal RealArray fh; }
 internal struct eval_mu { internal int vw; }
 internal struct eval_n8 { internal int o0; internal int o1; }
 internal struct eval_o8 { internal int fg; }
@@ -71,7 +71,7 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_b5 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_b7 { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_b8 { }
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_b9 { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct Location { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_bo { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_bp { }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct InteractiveContextHandle { }
@@ -210,8 +210,8 @@ internal unsafe struct eval_e8 { internal eval_fg* e8; }
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_pq { }
 
 
-// Shapes: a handle at 0, the location (an eval_b9) at 4 and the orientation at 8.
-[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct eval_cb { }
+// Shapes: a handle at 0, the location (a Location) at 4 and the orientation at 8.
+[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct Shape { }
 [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct eval_cq { }
 [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct eval_ea { }
 [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct eval_eb { }

@@ -141,7 +141,7 @@ internal unsafe partial class Module1
 
 	internal static void eval_b(eval_ep* self)
 	{
-		eval_b((eval_cb*)self);
+		Destroy((Shape*)self);
 	}
 
 	internal static void eval_b(eval_pr* self)
@@ -282,19 +282,19 @@ internal unsafe partial class Module1
 
 	internal static eval_cq* eval_a(eval_cq* self, eval_cq* other)
 	{
-		eval_a((eval_cb*)self, (eval_cb*)other);
+		Assign((Shape*)self, (Shape*)other);
 		return self;
 	}
 
 	internal static eval_eb* eval_a(eval_eb* self, eval_eb* other)
 	{
-		eval_a((eval_cb*)self, (eval_cb*)other);
+		Assign((Shape*)self, (Shape*)other);
 		return self;
 	}
 
 	internal static eval_ea* eval_a(eval_ea* self, eval_ea* other)
 	{
-		eval_a((eval_cb*)self, (eval_cb*)other);
+		Assign((Shape*)self, (Shape*)other);
 		return self;
 	}
 
@@ -658,9 +658,9 @@ internal unsafe partial class Module1
 	/// The copy into offset 208 is done before the int at offset 288 is set to 1. Anything that
 	/// reads that flag therefore sees the new value already in place.
 	/// </summary>
-	internal static void eval_b(eval_ec* self, eval_cb* value)
+	internal static void eval_b(eval_ec* self, Shape* value)
 	{
-		eval_a((eval_cb*)((byte*)self + 208), value);
+		Assign((Shape*)((byte*)self + 208), value);
 		*(int*)((byte*)self + 288) = 1;
 	}
 
@@ -759,7 +759,7 @@ internal unsafe partial class Module1
 
 	internal static eval_ep* eval_a(eval_ep* self)
 	{
-		eval_a((eval_cb*)self);
+		Construct((Shape*)self);
 		return self;
 	}
 
@@ -1060,7 +1060,7 @@ internal unsafe partial class Module1
 
 	internal static eval_eb* eval_a(eval_eb* self)
 	{
-		eval_a((eval_cb*)self);
+		Construct((Shape*)self);
 		return self;
 	}
 
@@ -1075,7 +1075,7 @@ internal unsafe partial class Module1
 
 	internal static eval_ea* eval_a(eval_ea* self)
 	{
-		eval_a((eval_cb*)self);
+		Construct((Shape*)self);
 		return self;
 	}
 

@@ -2,8 +2,8 @@
 // files call, written from those callers: shapes and their locations, an indexed collection of
 // shapes, real and point arrays, lists, and the releases of the types they hold.
 //
-// A shape (eval_cb) is a handle at 0 to an object whose first int is the shape's kind, its
-// location (a handle, eval_b9) at 4 and its orientation at 8. Two locations are equal when they
+// A shape is a handle at 0 to an object whose first int is the shape's kind, its
+// location (a handle, Location) at 4 and its orientation at 8. Two locations are equal when they
 // refer to the same object.
 using System;
 using System.Runtime.InteropServices;
@@ -11,17 +11,17 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// An indexed collection of shapes: Count shapes from Shapes on, numbered from 1.
 /// </summary>
-internal unsafe struct eval_iz
+internal unsafe struct IndexedShapes
 {
-    internal eval_cb* Shapes;
+    internal Shape* Shapes;
     internal int Count;
 }
 
 /// <summary>
-/// A point array laid out like the real array eval_ms: the lower and upper bounds, and the points
-/// shifted by the lower bound so that Points + index addresses the element.
+/// A point array laid out like the real array (RealArray): the lower and upper bounds, and the
+/// points shifted by the lower bound so that Points + index addresses the element.
 /// </summary>
-internal unsafe struct eval_km
+internal unsafe struct PointArray
 {
     internal int Lower;
     internal int Upper;
@@ -38,12 +38,12 @@ internal struct eval_f8
 
 internal unsafe partial class Module1
 {
-    internal static uint vq(eval_cb* shape)
+    internal static uint IsNull(Shape* shape)
     {
         return IsNull((Handle*)shape);
     }
 
-    internal static ShapeKind eval_c(eval_cb* shape)
+    internal static ShapeKind GetKind(Shape* shape)
     {
         return *(ShapeKind*)GetObject((Handle*)shape);
     }
@@ -51,32 +51,32 @@ internal unsafe partial class Module1
     /// <summary>
     /// The empty shape: no object, no location, orientation 0.
     /// </summary>
-    internal static void eval_a(eval_cb* shape)
+    internal static void Construct(Shape* shape)
     {
         eval_a((eval_ar*)shape);
         eval_a((eval_ar*)((byte*)shape + 4));
         *(int*)((byte*)shape + 8) = 0;
     }
 
-    internal static void eval_b(eval_cb* shape)
+    internal static void Destroy(Shape* shape)
     {
-        Destroy((eval_b9*)((byte*)shape + 4));
+        Destroy((Location*)((byte*)shape + 4));
         Destroy((Handle*)shape);
     }
 
-    internal static void eval_a(eval_cb* shape, eval_cb* other)
+    internal static void Assign(Shape* shape, Shape* other)
     {
         Assign((Handle*)shape, GetTransient((Handle*)other));
-        eval_a(shape, (eval_b9*)((byte*)other + 4));
+        eval_a(shape, (Location*)((byte*)other + 4));
         *(int*)((byte*)shape + 8) = *(int*)((byte*)other + 8);
     }
 
-    internal static void eval_a(eval_b9* location, eval_b9* other)
+    internal static void eval_a(Location* location, Location* other)
     {
         Assign((Handle*)location, GetTransient((Handle*)other));
     }
 
-    internal static uint xf(eval_b9* location, eval_b9* other)
+    internal static uint IsEqual(Location* location, Location* other)
     {
         return IsSame((Handle*)location, (Handle*)other);
     }
@@ -91,7 +91,7 @@ internal unsafe partial class Module1
         Assign((Handle*)location, (Handle*)other);
     }
 
-    internal static eval_cb* acf(eval_iz* shapes, int index)
+    internal static Shape* FindKey(IndexedShapes* shapes, int index)
     {
         if (index < 1 || index > shapes->Count)
         {
@@ -103,21 +103,21 @@ internal unsafe partial class Module1
     /// <summary>
     /// Stores the value at index, through the same bounds test that reads it.
     /// </summary>
-    internal static void eval_a(eval_ms* array, int index, double* value)
+    internal static void SetValue(RealArray* array, int index, double* value)
     {
         *eval_a(array, index) = *value;
     }
 
-    internal static void eval_a(eval_ms* array)
+    internal static void Destroy(RealArray* array)
     {
-        if (array->ww != null)
+        if (array->Values != null)
         {
-            Free(array->ww + *(int*)array);
-            array->ww = null;
+            Free(array->Values + *(int*)array);
+            array->Values = null;
         }
     }
 
-    internal static void eval_a(eval_km* array, int index, Point* point)
+    internal static void SetValue(PointArray* array, int index, Point* point)
     {
         if (index < array->Lower || index > array->Upper)
         {
@@ -126,7 +126,7 @@ internal unsafe partial class Module1
         Construct(array->Points + index, GetX(point), GetY(point), GetZ(point));
     }
 
-    internal static void eval_a(eval_km* array)
+    internal static void Destroy(PointArray* array)
     {
         if (array->Points != null)
         {

@@ -3,17 +3,17 @@ using Xunit;
 public unsafe class TopologyTests
 {
     // A shape's object holds its kind in its first int (stubs/Topology.cs).
-    private static eval_cb Shape(int kind)
+    private static Shape Shape(int kind)
     {
-        eval_cb shape;
-        Module1.eval_a(&shape);
+        Shape shape;
+        Module1.Construct(&shape);
         int* item = (int*)Module1.eval_a(8u);
         *item = kind;
         Module1.Assign((Handle*)&shape, (Transient*)item);
         return shape;
     }
 
-    private static readonly delegate*<eval_cb*, ShapeKind, uint>[] Checks =
+    private static readonly delegate*<Shape*, ShapeKind, uint>[] Checks =
     {
         &Module1.eval_c, &Module1.eval_d, &Module1.eval_e, &Module1.eval_f, &Module1.eval_g, &Module1.eval_h,
         &Module1.eval_i, &Module1.eval_j, &Module1.eval_k, &Module1.eval_l, &Module1.eval_m, &Module1.eval_n,
@@ -24,10 +24,10 @@ public unsafe class TopologyTests
     [Fact]
     public void ShapeChecksAnswerForEmptyOtherAndSameKinds()
     {
-        eval_cb empty;
+        Shape empty;
         Module1.eval_a((eval_cq*)&empty);
-        eval_cb face = Shape((int)ShapeKind.Mode4);
-        foreach (delegate*<eval_cb*, ShapeKind, uint> check in Checks)
+        Shape face = Shape((int)ShapeKind.Mode4);
+        foreach (delegate*<Shape*, ShapeKind, uint> check in Checks)
         {
             Assert.Equal(0u, check(&empty, ShapeKind.Mode4));
             Assert.Equal(1u, check(&face, (ShapeKind)7));
@@ -41,14 +41,14 @@ public unsafe class TopologyTests
     [Fact]
     public void SamenessNeedsTheSameObjectAndLocation()
     {
-        eval_cb first = Shape(4);
-        eval_cb copy, other = Shape(4);
+        Shape first = Shape(4);
+        Shape copy, other = Shape(4);
         Module1.eval_a((eval_cq*)&copy);
         Module1.eval_a((eval_cq*)&copy, (eval_cq*)&first);
         Assert.Equal(1u, Module1.xg(&first, &copy));
         Assert.Equal(0u, Module1.xg(&first, &other));
 
-        eval_b9 moved;
+        Location moved;
         Module1.eval_a((eval_ar*)&moved, (eval_as*)Module1.eval_a(8u));
         Module1.eval_a(&copy, &moved);
         Assert.Equal(0u, Module1.xg(&first, &copy));
@@ -59,25 +59,25 @@ public unsafe class TopologyTests
     [Fact]
     public void ReleasingAShapeGivesBackItsObject()
     {
-        eval_cb shape = Shape(4);
+        Shape shape = Shape(4);
         void* item = Module1.GetObject((Handle*)&shape);
         Module1.Destroy((eval_ey*)&shape);
-        Assert.Equal(1u, Module1.vq(&shape));
+        Assert.Equal(1u, Module1.IsNull(&shape));
         Assert.True(Module1.eval_a(8u) == item);
     }
 
     [Fact]
     public void IndexedShapesAreNumberedFromOne()
     {
-        eval_cb* shapes = stackalloc eval_cb[3];
-        eval_iz collection;
+        Shape* shapes = stackalloc Shape[3];
+        IndexedShapes collection;
         collection.Shapes = shapes;
         collection.Count = 3;
-        Assert.True(Module1.eval_b(&collection, 1) == shapes);
-        Assert.True(Module1.eval_b(&collection, 3) == shapes + 2);
-        eval_iz* held = &collection;
-        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_b(held, 0));
-        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_b(held, 4));
+        Assert.True(Module1.GetShape(&collection, 1) == shapes);
+        Assert.True(Module1.GetShape(&collection, 3) == shapes + 2);
+        IndexedShapes* held = &collection;
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.GetShape(held, 0));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.GetShape(held, 4));
     }
 
     [Fact]
@@ -87,18 +87,18 @@ public unsafe class TopologyTests
         double* buffer = stackalloc double[6];
         eval_mr array;
         *(int*)&array.fh = 1;
-        array.fh.lw = 4;
-        array.fh.ww = buffer;
+        array.fh.Upper = 4;
+        array.fh.Values = buffer;
         double value = 2.5;
-        Module1.eval_a(&array, 3, &value);
-        Assert.True(Module1.eval_a(&array, 3) == array.fh.ww + 3);
+        Module1.SetValue(&array, 3, &value);
+        Assert.True(Module1.eval_a(&array, 3) == array.fh.Values + 3);
         Assert.Equal(2.5, buffer[3]);
         Assert.Equal(2.5, *Module1.zu(&array.fh, 3));
 
         eval_mr* held = &array;
         double* stored = &value;
-        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 0, stored));
-        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 5, stored));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.SetValue(held, 0, stored));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.SetValue(held, 5, stored));
         Assert.Throws<System.IndexOutOfRangeException>(() => Module1.zu(&held->fh, 5));
         Assert.Equal((0.0, 0.0), (buffer[0], buffer[5]));
     }
@@ -109,19 +109,19 @@ public unsafe class TopologyTests
         // Points 1 to 3 sit at points[1] to points[3]; points[0] and points[4] lie outside.
         Point* points = stackalloc Point[5];
         eval_ku array;
-        eval_km* inner = (eval_km*)((byte*)&array + 8);
+        PointArray* inner = (PointArray*)((byte*)&array + 8);
         inner->Lower = 1;
         inner->Upper = 3;
         inner->Points = points;
         Point p;
         Module1.Construct(&p, 1, 2, 3);
-        Module1.eval_a(&array, 2, &p);
+        Module1.SetValue(&array, 2, &p);
         Assert.Equal((1.0, 2.0, 3.0), (Module1.GetX(points + 2), Module1.GetY(points + 2), Module1.GetZ(points + 2)));
 
         eval_ku* held = &array;
         Point* point = &p;
-        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 0, point));
-        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.eval_a(held, 4, point));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.SetValue(held, 0, point));
+        Assert.Throws<System.IndexOutOfRangeException>(() => Module1.SetValue(held, 4, point));
         Assert.Equal((0.0, 0.0), (Module1.GetX(points), Module1.GetX(points + 4)));
     }
 
