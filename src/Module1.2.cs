@@ -37,8 +37,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* xr(eval_hp* obj)
 	{
-		TypeHandle* ptr = Module1.eval_lw();
-		return ptr;
+		return Module1.eval_lw();
 	}
 
 	internal static unsafe uint eval_a(eval_hp* obj, TypeHandle* type)
@@ -77,16 +76,14 @@ internal partial class Module1
 	internal static unsafe Vector* Multiplied(Vector* obj, Vector* other, double value)
 	{
 		Module1.Multiply(obj, other, value);
-		Vector* result = other;
-		return result;
+		return other;
 	}
 
 	internal static unsafe eval_kw* xq(eval_b3* obj)
 	{
 		// GetObject works on the Handle view, and its result is cast to eval_kw without a check. The
 		// caller must pass an eval_b3 whose GetObject result really is an eval_kw.
-		eval_kw* ptr = (eval_kw*)Module1.GetObject((Handle*)obj);
-		return ptr;
+		return (eval_kw*)Module1.GetObject((Handle*)obj);
 	}
 
 	internal static unsafe eval_b3* eval_a(eval_b3* obj, eval_kw* other)
@@ -101,8 +98,7 @@ internal partial class Module1
 		// Reads the 32-bit int at byte offset 8 and casts it to eval_x. A C# enum cast does not
 		// check its range, so any stored int passes through, even one that matches no eval_x
 		// member.
-		eval_x result = (eval_x)(*(int*)((nint)obj  + 8));
-		return result;
+		return (eval_x)(*(int*)((nint)obj  + 8));
 	}
 
 	internal static unsafe eval_hk* eval_a(eval_hk* obj, eval_hk* other)
@@ -111,8 +107,7 @@ internal partial class Module1
 		// obj. obj is returned, so the call can be used as an expression or chained. The per-type
 		// overloads below all follow this order.
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_hk* result = obj;
-		return result;
+		return obj;
 	}
 
 	/// <summary>
@@ -146,14 +141,12 @@ internal partial class Module1
 	{
 		// Reads the 32-bit int at byte offset 24 and reinterprets it as unsigned, so a stored -1
 		// comes back as 4294967295. The offset only holds while eval_h5 keeps this exact layout.
-		uint result = (uint)(*(int*)((nint)obj + 24));
-		return result;
+		return (uint)(*(int*)((nint)obj + 24));
 	}
 
 	internal static unsafe TypeHandle* xu(eval_hl* obj)
 	{
-		TypeHandle* ptr = Module1.eval_lp();
-		return ptr;
+		return Module1.eval_lp();
 	}
 
 	internal static unsafe uint eval_a(eval_hl* obj, TypeHandle* type)
@@ -197,8 +190,7 @@ internal partial class Module1
 	internal static unsafe eval_kx* eval_a(eval_kx* obj, eval_kx* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_kx* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_r(Shape* obj, ShapeKind kind)
@@ -226,8 +218,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* xw(eval_ky* obj)
 	{
-		TypeHandle* ptr = Module1.eval_li();
-		return ptr;
+		return Module1.eval_li();
 	}
 
 	internal static unsafe uint eval_a(eval_ky* obj, TypeHandle* type)
@@ -252,14 +243,12 @@ internal partial class Module1
 	internal static unsafe eval_gc* eval_a(eval_gc* obj, eval_gc* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_gc* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe TypeHandle* xy(eval_gd* obj)
 	{
-		TypeHandle* ptr = Module1.eval_lb();
-		return ptr;
+		return Module1.eval_lb();
 	}
 
 	internal static unsafe uint eval_a(eval_gd* obj, TypeHandle* type)
@@ -284,8 +273,7 @@ internal partial class Module1
 	internal static unsafe eval_gm* eval_a(eval_gm* obj, eval_gm* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_gm* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_q(Shape* obj, ShapeKind kind)
@@ -313,8 +301,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* ya(eval_gn* obj)
 	{
-		TypeHandle* ptr = Module1.eval_k4();
-		return ptr;
+		return Module1.eval_k4();
 	}
 
 	internal static unsafe uint eval_a(eval_gn* obj, TypeHandle* type)
@@ -339,8 +326,7 @@ internal partial class Module1
 	internal static unsafe eval_hm* eval_a(eval_hm* obj, eval_hm* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_hm* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_p(Shape* obj, ShapeKind kind)
@@ -368,8 +354,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* yc(eval_hn* obj)
 	{
-		TypeHandle* ptr = Module1.eval_kx();
-		return ptr;
+		return Module1.eval_kx();
 	}
 
 	internal static unsafe uint eval_a(eval_hn* obj, TypeHandle* type)
@@ -400,8 +385,7 @@ internal partial class Module1
 	internal static unsafe eval_j6* eval_a(eval_j6* obj, eval_j6* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_j6* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_o(Shape* obj, ShapeKind kind)
@@ -429,8 +413,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* ye(eval_j7* obj)
 	{
-		TypeHandle* ptr = Module1.eval_kq();
-		return ptr;
+		return Module1.eval_kq();
 	}
 
 	internal static unsafe uint eval_a(eval_j7* obj, TypeHandle* type)
@@ -461,8 +444,7 @@ internal partial class Module1
 	internal static unsafe eval_j8* eval_a(eval_j8* obj, eval_j8* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_j8* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_n(Shape* obj, ShapeKind kind)
@@ -490,8 +472,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* yg(eval_j9* obj)
 	{
-		TypeHandle* ptr = Module1.eval_kj();
-		return ptr;
+		return Module1.eval_kj();
 	}
 
 	internal static unsafe uint eval_a(eval_j9* obj, TypeHandle* type)
@@ -516,8 +497,7 @@ internal partial class Module1
 	internal static unsafe eval_g2* eval_a(eval_g2* obj, eval_g2* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_g2* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_m(Shape* obj, ShapeKind kind)
@@ -545,8 +525,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* yi(eval_g3* obj)
 	{
-		TypeHandle* ptr = Module1.eval_kc();
-		return ptr;
+		return Module1.eval_kc();
 	}
 
 	internal static unsafe uint eval_a(eval_g3* obj, TypeHandle* type)
@@ -571,8 +550,7 @@ internal partial class Module1
 	internal static unsafe eval_g0* eval_a(eval_g0* obj, eval_g0* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_g0* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_l(Shape* obj, ShapeKind kind)
@@ -600,8 +578,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* yk(eval_g1* obj)
 	{
-		TypeHandle* ptr = Module1.eval_j5();
-		return ptr;
+		return Module1.eval_j5();
 	}
 
 	internal static unsafe uint eval_a(eval_g1* obj, TypeHandle* type)
@@ -634,8 +611,7 @@ internal partial class Module1
 	internal static unsafe eval_g4* eval_a(eval_g4* obj, eval_g4* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_g4* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_k(Shape* obj, ShapeKind kind)
@@ -668,8 +644,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* ym(eval_g5* obj)
 	{
-		TypeHandle* ptr = Module1.eval_jy();
-		return ptr;
+		return Module1.eval_jy();
 	}
 
 	internal static unsafe uint eval_a(eval_g5* obj, TypeHandle* type)
@@ -694,8 +669,7 @@ internal partial class Module1
 	internal static unsafe eval_ge* eval_a(eval_ge* obj, eval_ge* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_ge* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe void eval_a(eval_b2* obj)
@@ -710,8 +684,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* yo(eval_gf* obj)
 	{
-		TypeHandle* ptr = Module1.eval_jr();
-		return ptr;
+		return Module1.eval_jr();
 	}
 
 	internal static unsafe uint eval_a(eval_gf* obj, TypeHandle* type)
@@ -749,14 +722,12 @@ internal partial class Module1
 	internal static unsafe eval_lh* eval_a(eval_lh* obj, eval_lh* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_lh* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe TypeHandle* yq(eval_li* obj)
 	{
-		TypeHandle* ptr = Module1.eval_jk();
-		return ptr;
+		return Module1.eval_jk();
 	}
 
 	internal static unsafe uint eval_a(eval_li* obj, TypeHandle* type)
@@ -781,8 +752,7 @@ internal partial class Module1
 	internal static unsafe eval_gu* eval_a(eval_gu* obj, eval_gu* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_gu* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_j(Shape* obj, ShapeKind kind)
@@ -827,8 +797,7 @@ internal partial class Module1
 	{
 		// iy is passed on as bn and then as Axis to GetOrigin. The returned Point pointer is whatever
 		// GetOrigin yields, with no check here.
-		Point* ptr = Module1.GetOrigin((bn*)obj);
-		return ptr;
+		return Module1.GetOrigin((bn*)obj);
 	}
 
 	internal static unsafe void eval_a(eval_jx* obj)
@@ -860,8 +829,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* yt(eval_gv* obj)
 	{
-		TypeHandle* ptr = Module1.eval_jd();
-		return ptr;
+		return Module1.eval_jd();
 	}
 
 	internal static unsafe uint eval_a(eval_gv* obj, TypeHandle* type)
@@ -892,8 +860,7 @@ internal partial class Module1
 
 	internal static unsafe Point* GetOrigin(bn* obj)
 	{
-		Point* ptr = Module1.GetOrigin((Axis*)obj);
-		return ptr;
+		return Module1.GetOrigin((Axis*)obj);
 	}
 
 	internal static unsafe eval_cl* eval_a(eval_cl* obj, eval_h2* other)
@@ -911,8 +878,7 @@ internal partial class Module1
 	internal static unsafe eval_f6* eval_a(eval_f6* obj, eval_f6* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_f6* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe eval_fr* eval_a(eval_fr* obj)
@@ -928,14 +894,12 @@ internal partial class Module1
 		// Unlike the Handle overloads, other is forwarded directly as Shape without first
 		// passing through the one-argument eval_a.
 		Module1.Assign((Shape*)obj, (Shape*)other);
-		eval_fr* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe TypeHandle* yv(eval_f7* obj)
 	{
-		TypeHandle* ptr = Module1.eval_i6();
-		return ptr;
+		return Module1.eval_i6();
 	}
 
 	internal static unsafe uint eval_a(eval_f7* obj, TypeHandle* type)
@@ -960,8 +924,7 @@ internal partial class Module1
 	internal static unsafe eval_gs* eval_a(eval_gs* obj, eval_gs* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_gs* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_i(Shape* obj, ShapeKind kind)
@@ -989,8 +952,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* yx(eval_gt* obj)
 	{
-		TypeHandle* ptr = Module1.eval_iz();
-		return ptr;
+		return Module1.eval_iz();
 	}
 
 	internal static unsafe uint eval_a(eval_gt* obj, TypeHandle* type)
@@ -1015,8 +977,7 @@ internal partial class Module1
 	internal static unsafe eval_ha* eval_a(eval_ha* obj, eval_ha* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_ha* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_h(Shape* obj, ShapeKind kind)
@@ -1054,8 +1015,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* yz(eval_hb* obj)
 	{
-		TypeHandle* ptr = Module1.eval_is();
-		return ptr;
+		return Module1.eval_is();
 	}
 
 	internal static unsafe uint eval_a(eval_hb* obj, TypeHandle* type)
@@ -1080,8 +1040,7 @@ internal partial class Module1
 	internal static unsafe eval_g8* eval_a(eval_g8* obj, eval_g8* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_g8* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_g(Shape* obj, ShapeKind kind)
@@ -1109,8 +1068,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* zb(eval_g9* obj)
 	{
-		TypeHandle* ptr = Module1.eval_il();
-		return ptr;
+		return Module1.eval_il();
 	}
 
 	internal static unsafe uint eval_a(eval_g9* obj, TypeHandle* type)
@@ -1135,8 +1093,7 @@ internal partial class Module1
 	internal static unsafe eval_hs* eval_a(eval_hs* obj, eval_hs* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_hs* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_f(Shape* obj, ShapeKind kind)
@@ -1194,8 +1151,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* zd(eval_ht* obj)
 	{
-		TypeHandle* ptr = Module1.eval_ie();
-		return ptr;
+		return Module1.eval_ie();
 	}
 
 	internal static unsafe uint eval_a(eval_ht* obj, TypeHandle* type)
@@ -1220,8 +1176,7 @@ internal partial class Module1
 	internal static unsafe uint vg(Location* obj, Location* other)
 	{
 		// The result is IsEqual's unchanged. xg treats any nonzero value as a match.
-		uint result = Module1.IsEqual(obj, other);
-		return result;
+		return Module1.IsEqual(obj, other);
 	}
 
 	internal static unsafe uint xg(Shape* obj, Shape* other)
@@ -1257,14 +1212,12 @@ internal partial class Module1
 	internal static unsafe eval_l3* eval_a(eval_l3* obj, eval_l3* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_l3* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe TypeHandle* zf(eval_l4* obj)
 	{
-		TypeHandle* ptr = Module1.eval_h7();
-		return ptr;
+		return Module1.eval_h7();
 	}
 
 	internal static unsafe uint eval_a(eval_l4* obj, TypeHandle* type)
@@ -1289,8 +1242,7 @@ internal partial class Module1
 	internal static unsafe eval_gw* eval_a(eval_gw* obj, eval_gw* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_gw* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_e(Shape* obj, ShapeKind kind)
@@ -1318,8 +1270,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* zh(eval_gx* obj)
 	{
-		TypeHandle* ptr = Module1.eval_h0();
-		return ptr;
+		return Module1.eval_h0();
 	}
 
 	internal static unsafe uint eval_a(eval_gx* obj, TypeHandle* type)
@@ -1344,8 +1295,7 @@ internal partial class Module1
 	internal static unsafe eval_gi* eval_a(eval_gi* obj, eval_gi* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_gi* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe eval_kl* eval_a(eval_kl* obj, eval_ku* other)
@@ -1360,8 +1310,7 @@ internal partial class Module1
 	{
 		// Mirrors xq: GetObject's result is cast to eval_ku unchecked, so the stored object must really
 		// be an eval_ku.
-		eval_ku* ptr = (eval_ku*)Module1.GetObject((Handle*)obj);
-		return ptr;
+		return (eval_ku*)Module1.GetObject((Handle*)obj);
 	}
 
 	internal static unsafe void SetValue(eval_ku* obj, int index, Point* item)
@@ -1398,8 +1347,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* zl(eval_gj* obj)
 	{
-		TypeHandle* ptr = Module1.eval_ht();
-		return ptr;
+		return Module1.eval_ht();
 	}
 
 	internal static unsafe uint eval_a(eval_gj* obj, TypeHandle* type)
@@ -1424,8 +1372,7 @@ internal partial class Module1
 	internal static unsafe eval_gk* eval_a(eval_gk* obj, eval_gk* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_gk* result = obj;
-		return result;
+		return obj;
 	}
 
 	internal static unsafe uint eval_d(Shape* obj, ShapeKind kind)
@@ -1453,8 +1400,7 @@ internal partial class Module1
 
 	internal static unsafe TypeHandle* zn(eval_gl* obj)
 	{
-		TypeHandle* ptr = Module1.eval_hm();
-		return ptr;
+		return Module1.eval_hm();
 	}
 
 	internal static unsafe uint eval_a(eval_gl* obj, TypeHandle* type)
@@ -1479,8 +1425,7 @@ internal partial class Module1
 	internal static unsafe eval_he* eval_a(eval_he* obj, eval_he* other)
 	{
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
-		eval_he* result = obj;
-		return result;
+		return obj;
 	}
 
 	/// <summary>

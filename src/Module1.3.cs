@@ -9,8 +9,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static TypeHandle* zp(eval_hf* A_0)
     {
-        TypeHandle* result2 = eval_hf();
-        return result2;
+        return eval_hf();
     }
 
     /// <summary>
@@ -25,8 +24,7 @@ internal unsafe partial class Module1
             result = 1u;
         }
 
-        uint result2 = result;
-        return result2;
+        return result;
     }
 
     internal static void eval_a(eval_he* A_0)
@@ -64,8 +62,7 @@ internal unsafe partial class Module1
             result = (uint)num;
         }
 
-        uint result2 = result;
-        return result2;
+        return result;
     }
 
     /// <summary>
@@ -73,8 +70,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static TypeHandle* zr(eval_hd* A_0)
     {
-        TypeHandle* result2 = eval_g8();
-        return result2;
+        return eval_g8();
     }
 
     internal static uint eval_a(eval_hd* A_0, TypeHandle* A_1)
@@ -85,8 +81,7 @@ internal unsafe partial class Module1
             result = 1u;
         }
 
-        uint result2 = result;
-        return result2;
+        return result;
     }
 
     internal static void eval_a(eval_hc* A_0)
@@ -124,8 +119,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static eval_mq* eval_a(eval_fd* A_0)
     {
-        eval_mq* result2 = (eval_mq*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_mq*)GetObject((Handle*)A_0);
     }
 
     internal static eval_fe* eval_a(eval_fe* A_0, eval_ff* A_1)
@@ -136,8 +130,7 @@ internal unsafe partial class Module1
 
     internal static eval_fg* eval_b(eval_fg* A_0)
     {
-        eval_fg* result2 = A_0->fg;
-        return result2;
+        return A_0->fg;
     }
 
     /// <summary>
@@ -155,8 +148,7 @@ internal unsafe partial class Module1
             num = 0;
         }
 
-        uint result = (uint)num;
-        return result;
+        return (uint)num;
     }
 
     internal static void zs(eval_fd* A_0)
@@ -184,8 +176,7 @@ internal unsafe partial class Module1
 
     internal static eval_mr* zt(eval_kq* A_0)
     {
-        eval_mr* result2 = (eval_mr*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_mr*)GetObject((Handle*)A_0);
     }
 
     internal static void eval_b(RealArray* A_0)
@@ -195,14 +186,12 @@ internal unsafe partial class Module1
 
     internal static double* eval_b(RealArray* A_0, int A_1)
     {
-        double* result2 = eval_a(A_0, A_1);
-        return result2;
+        return eval_a(A_0, A_1);
     }
 
     internal static double* zu(RealArray* A_0, int A_1)
     {
-        double* result2 = zv(A_0, A_1);
-        return result2;
+        return zv(A_0, A_1);
     }
 
     /// <summary>
@@ -221,8 +210,7 @@ internal unsafe partial class Module1
 
         // The offset is A_1 itself, not A_1 minus the lower bound. For example, A_1 = 3 gives Values
         // plus 3 doubles, which is 24 bytes past Values.
-        double* result2 = A_0->Values + A_1;
-        return result2;
+        return A_0->Values + A_1;
     }
 
     /// <summary>
@@ -236,8 +224,7 @@ internal unsafe partial class Module1
             throw new System.IndexOutOfRangeException();
         }
 
-        double* result2 = A_0->Values + A_1;
-        return result2;
+        return A_0->Values + A_1;
     }
 
     /// <summary>
@@ -252,8 +239,7 @@ internal unsafe partial class Module1
 
     internal static double* eval_a(eval_mr* A_0, int A_1)
     {
-        double* result2 = eval_b((RealArray*)(&A_0->fh), A_1);
-        return result2;
+        return eval_b((RealArray*)(&A_0->fh), A_1);
     }
 
     internal static void eval_c(eval_mt* A_0)
@@ -276,14 +262,12 @@ internal unsafe partial class Module1
             num = 0;
         }
 
-        uint result = (uint)num;
-        return result;
+        return (uint)num;
     }
 
     internal static Shape* GetShape(IndexedShapes* A_0, int A_1)
     {
-        Shape* result2 = FindKey(A_0, A_1);
-        return result2;
+        return FindKey(A_0, A_1);
     }
 
     internal static eval_mv* eval_a(eval_mv* A_0, eval_mw* A_1)
@@ -300,14 +284,12 @@ internal unsafe partial class Module1
 
     internal static eval_my* eval_a(eval_mx* A_0)
     {
-        eval_my* result2 = (eval_my*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_my*)GetObject((Handle*)A_0);
     }
 
     internal static eval_mz* eval_a(eval_la* A_0)
     {
-        eval_mz* result2 = (eval_mz*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_mz*)GetObject((Handle*)A_0);
     }
 
     internal static eval_lb* eval_a(eval_lb* A_0, eval_m0* A_1)
@@ -318,8 +300,7 @@ internal unsafe partial class Module1
 
     internal static eval_m0* eval_a(eval_lb* A_0)
     {
-        eval_m0* result2 = (eval_m0*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_m0*)GetObject((Handle*)A_0);
     }
 
     internal static eval_k9* eval_a(eval_k9* A_0, eval_lf* A_1)
@@ -330,8 +311,7 @@ internal unsafe partial class Module1
 
     internal static double eval_a(eval_h8* A_0)
     {
-        double num = A_0->ib;
-        return num;
+        return A_0->ib;
     }
 
     /// <summary>
@@ -339,8 +319,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static bn* eval_a(iy* A_0)
     {
-        bn* result2 = (bn*)A_0;
-        return result2;
+        return (bn*)A_0;
     }
 
     internal static eval_m1* eval_a(eval_m1* A_0, eval_m2* A_1)
@@ -401,8 +380,7 @@ internal unsafe partial class Module1
 
     internal static eval_kt* zk(eval_kn* A_0)
     {
-        eval_kt* result2 = (eval_kt*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_kt*)GetObject((Handle*)A_0);
     }
 
     /// <summary>
@@ -427,8 +405,7 @@ internal unsafe partial class Module1
             result = (uint)num;
         }
 
-        uint result2 = result;
-        return result2;
+        return result;
     }
 
     /// <summary>
@@ -473,8 +450,7 @@ internal unsafe partial class Module1
 
     internal static eval_il* vw(eval_ib* A_0)
     {
-        eval_il* result2 = (eval_il*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_il*)GetObject((Handle*)A_0);
     }
 
     internal static eval_nk* eval_b(eval_nk* A_0)
@@ -529,8 +505,7 @@ internal unsafe partial class Module1
 
     internal static eval_nn* eval_a(eval_nm* A_0)
     {
-        eval_nn* result2 = (eval_nn*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_nn*)GetObject((Handle*)A_0);
     }
 
     internal static void eval_a(eval_nl* A_0)
@@ -558,8 +533,7 @@ internal unsafe partial class Module1
 
     internal static eval_nr* eval_a(eval_nq* A_0)
     {
-        eval_nr* result2 = (eval_nr*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_nr*)GetObject((Handle*)A_0);
     }
 
     internal static void eval_a(eval_no* A_0)
@@ -597,8 +571,7 @@ internal unsafe partial class Module1
 
     internal static eval_nt* eval_a(eval_ns* A_0)
     {
-        eval_nt* result2 = (eval_nt*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_nt*)GetObject((Handle*)A_0);
     }
 
     internal static eval_nu* eval_b(eval_nu* A_0)
@@ -620,14 +593,12 @@ internal unsafe partial class Module1
 
     internal static eval_nx* eval_a(eval_nw* A_0)
     {
-        eval_nx* result2 = (eval_nx*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_nx*)GetObject((Handle*)A_0);
     }
 
     internal static eval_nz* eval_a(eval_ny* A_0)
     {
-        eval_nz* result2 = (eval_nz*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_nz*)GetObject((Handle*)A_0);
     }
 
     internal static void aaa(eval_nm* A_0)
@@ -653,8 +624,7 @@ internal unsafe partial class Module1
 
     internal static eval_n2* eval_a(eval_n1* A_0)
     {
-        eval_n2* result2 = (eval_n2*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_n2*)GetObject((Handle*)A_0);
     }
 
     /// <summary>
@@ -663,8 +633,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static uint eval_c(eval_n3* A_0)
     {
-        uint num = (uint)(*(int*)A_0);
-        return num;
+        return (uint)(*(int*)A_0);
     }
 
     [SpecialName]
@@ -688,8 +657,7 @@ internal unsafe partial class Module1
 
     internal static eval_n8* eval_a(eval_n7* A_0)
     {
-        eval_n8* result2 = (eval_n8*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_n8*)GetObject((Handle*)A_0);
     }
 
     internal static void eval_a(eval_m3* A_0)
@@ -709,8 +677,7 @@ internal unsafe partial class Module1
 
     internal static uint eval_a(eval_ob* A_0, eval_mf A_1)
     {
-        uint num = eval_a(A_0->o5, A_1);
-        return num;
+        return eval_a(A_0->o5, A_1);
     }
 
     internal static void aai(eval_n7* A_0)
@@ -817,8 +784,7 @@ internal unsafe partial class Module1
 
     internal static eval_f3* vm(eval_f2* A_0)
     {
-        eval_f3* result2 = (eval_f3*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_f3*)GetObject((Handle*)A_0);
     }
 
     internal static void eval_b(eval_ow* A_0)
@@ -845,8 +811,7 @@ internal unsafe partial class Module1
 
     internal static eval_o1* eval_a(eval_o0* A_0)
     {
-        eval_o1* result2 = (eval_o1*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_o1*)GetObject((Handle*)A_0);
     }
 
     internal static void eval_a(eval_oy* A_0)
@@ -866,8 +831,7 @@ internal unsafe partial class Module1
 
     internal static eval_o6* eval_a(eval_o5* A_0)
     {
-        eval_o6* result2 = (eval_o6*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_o6*)GetObject((Handle*)A_0);
     }
 
     internal static void eval_b(eval_o7* A_0)
@@ -890,8 +854,7 @@ internal unsafe partial class Module1
             num = 0;
         }
 
-        uint result = (uint)num;
-        return result;
+        return (uint)num;
     }
 
     /// <summary>
@@ -900,14 +863,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* eval_ac(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_ab(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static eval_o9* eval_a(eval_o9* A_0, eval_pa* A_1)
@@ -918,8 +879,7 @@ internal unsafe partial class Module1
 
     internal static eval_pc* eval_a(eval_pb* A_0)
     {
-        eval_pc* result2 = (eval_pc*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_pc*)GetObject((Handle*)A_0);
     }
 
     internal static eval_pd* eval_b(eval_pd* A_0)
@@ -930,182 +890,152 @@ internal unsafe partial class Module1
 
     internal static eval_pe* eval_a(eval_pd* A_0)
     {
-        eval_pe* result2 = (eval_pe*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_pe*)GetObject((Handle*)A_0);
     }
 
     internal static void* eval_aa(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_z(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_y(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_x(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_w(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_v(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_u(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_t(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_s(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_r(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_q(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_p(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_o(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_n(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_m(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_l(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_k(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_j(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_i(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_h(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_g(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_f(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_e(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_d(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void* eval_c(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static eval_j9* eval_a(eval_j8* A_0)
     {
-        eval_j9* result2 = (eval_j9*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_j9*)GetObject((Handle*)A_0);
     }
 
     internal static void* eval_b(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static eval_j7* eval_a(eval_j6* A_0)
     {
-        eval_j7* result2 = (eval_j7*)GetObject((Handle*)A_0);
-        return result2;
+        return (eval_j7*)GetObject((Handle*)A_0);
     }
 
     internal static void* eval_a(uint A_0)
     {
-        void* result2 = Allocate(A_0);
-        return result2;
+        return Allocate(A_0);
     }
 
     internal static void eval_g2()

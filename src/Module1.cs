@@ -7,9 +7,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double MinNormalDouble()
     {
-        double result;
-        result = 2.2250738585072014E-308;
-        return result;
+        return 2.2250738585072014E-308;
     }
     internal static unsafe void Destroy(eval_ak* item)
     {
@@ -97,9 +95,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double SmallestDouble()
     {
-        double result;
-        result = MinNormalDouble();
-        return result;
+        return MinNormalDouble();
     }
     /// <summary>
     /// Stores the nine values in row order: mRC goes to byte offset 8·(3·(R−1)+(C−1)). For example,
@@ -153,21 +149,15 @@ internal unsafe partial class Module1
     }
     internal static unsafe double GetX(XYZ* vector)
     {
-        double result;
-        result = *(double*)vector;
-        return result;
+        return *(double*)vector;
     }
     internal static unsafe double GetY(XYZ* vector)
     {
-        double result;
-        result = *(double*)((byte*)vector + 8);
-        return result;
+        return *(double*)((byte*)vector + 8);
     }
     internal static unsafe double GetZ(XYZ* vector)
     {
-        double result;
-        result = *(double*)((byte*)vector + 16);
-        return result;
+        return *(double*)((byte*)vector + 16);
     }
     internal static unsafe double Length(XYZ* vector)
     {
@@ -246,21 +236,15 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe double GetX(Direction* direction)
     {
-        double result;
-        result = GetX((XYZ*)direction);
-        return result;
+        return GetX((XYZ*)direction);
     }
     internal static unsafe double GetY(Direction* direction)
     {
-        double result;
-        result = GetY((XYZ*)direction);
-        return result;
+        return GetY((XYZ*)direction);
     }
     internal static unsafe double GetZ(Direction* direction)
     {
-        double result;
-        result = GetZ((XYZ*)direction);
-        return result;
+        return GetZ((XYZ*)direction);
     }
     /// <summary>
     /// Flips the stored direction in place. Zero components become -0.0, which still compares equal
@@ -309,21 +293,15 @@ internal unsafe partial class Module1
     }
     internal static unsafe double GetX(Point* point)
     {
-        double result;
-        result = GetX((XYZ*)point);
-        return result;
+        return GetX((XYZ*)point);
     }
     internal static unsafe double GetY(Point* point)
     {
-        double result;
-        result = GetY((XYZ*)point);
-        return result;
+        return GetY((XYZ*)point);
     }
     internal static unsafe double GetZ(Point* point)
     {
-        double result;
-        result = GetZ((XYZ*)point);
-        return result;
+        return GetZ((XYZ*)point);
     }
     /// <summary>
     /// The point shares the XYZ layout, so the returned vector aliases the point's own coordinates.
@@ -372,15 +350,11 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double FineTolerance()
     {
-        double result;
-        result = 1E-12;
-        return result;
+        return 1E-12;
     }
     internal static double Tolerance()
     {
-        double result;
-        result = 1E-07;
-        return result;
+        return 1E-07;
     }
     /// <summary>
     /// A frame begins with an axis: origin at bytes 0–23, direction at 24–47. That is why the frame
@@ -573,9 +547,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe uint NotEqual(eval_e8* left, eval_e8* right)
     {
-        uint result;
-        result = CompareNotEqual(left, right);
-        return result;
+        return CompareNotEqual(left, right);
     }
     internal static unsafe void Destroy(eval_fe* item)
     {
@@ -635,9 +607,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe uint NotEqual(eval_fo* left, eval_fo* right)
     {
-        uint result;
-        result = aby(left, right);
-        return result;
+        return aby(left, right);
     }
     internal static unsafe void Destroy(eval_fn* item)
     {

@@ -29,9 +29,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static float GetVersion(Viewer* self)
 	{
-		float result;
-		result = 6.5f;
-		return result;
+		return 6.5f;
 	}
 
 	internal static void eval_a(eval_pj* self)
@@ -195,16 +193,12 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static int eval_c(Viewer* self)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_b(Viewer* self)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static void eval_a(eval_pv* self)
@@ -462,9 +456,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static int eval_ab(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_aa(Viewer* self, int value)
@@ -474,9 +466,7 @@ internal unsafe partial class Module1
 
 	internal static int eval_y(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	/// <summary>
@@ -484,9 +474,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static int eval_i(Viewer* self, int first, int second, int third)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static void eval_a(eval_qi* self)
@@ -496,9 +484,7 @@ internal unsafe partial class Module1
 
 	internal static int eval_x(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_w(Viewer* self, int value)
@@ -533,37 +519,27 @@ internal unsafe partial class Module1
 
 	internal static int eval_o(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_m(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_l(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_k(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_j(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_i(Viewer* self, int value)
@@ -573,15 +549,12 @@ internal unsafe partial class Module1
 
 	internal static int eval_g(Viewer* self, int value)
 	{
-		int result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_c(Viewer* self, int value)
 	{
-		int result;
-		result = 1;
-		return result;
+		return 1;
 	}
 
 	internal static int eval_b(Viewer* self, int value)
@@ -1231,8 +1204,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static double Crossed(XY* self, XY* other)
 	{
-		double result = (*(double*)self)*(*(double*)((byte*)other + 8)) - (*(double*)((byte*)self + 8))*(*(double*)other);
-		return result;
+		return (*(double*)self)*(*(double*)((byte*)other + 8)) - (*(double*)((byte*)self + 8))*(*(double*)other);
 	}
 
 	/// <summary>
