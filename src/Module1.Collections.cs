@@ -1040,7 +1040,7 @@ internal unsafe partial class Module1
 
     internal static void eval_g2()
     {
-        awo = Sqrt(2d);
+        SquareRootOfTwo = Sqrt(2d);
     }
 
     internal static void aab(eval_nq* self)

@@ -1,9 +1,9 @@
 internal unsafe partial class Module1
 {
-    internal static double awo;
+    internal static double SquareRootOfTwo;
     internal static int eval_awi;
     internal static int eval_aps;
-    internal static ColorName eval_apv;
+    internal static ColorName Color;
 
     /// <summary>
     /// The viewer's start. Both handles begin empty, then View takes a new view and Context a new

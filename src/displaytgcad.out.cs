@@ -359,49 +359,49 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Maps a value to a colour in bands of ten. For example, 45 falls in 40–49 and gives Color510.
 	/// Both 0–9 and 10–19 store 0. A value below 0 or at 100 and above matches no band and leaves
-	/// eval_apv holding its previous colour.
+	/// Color holding its previous colour.
 	/// </summary>
-	internal static void eval_ae(Viewer* self, int value)
+	internal static void SetColor(Viewer* self, int value)
 	{
 		if (value >= 0 && value < 10)
 		{
-			eval_apv = 0;
+			Color = 0;
 		}
 		else if (value >= 10 && value < 20)
 		{
-			eval_apv = 0;
+			Color = 0;
 		}
 		else if (value >= 20 && value < 30)
 		{
-			eval_apv = ColorName.Color412;
+			Color = ColorName.Color412;
 		}
 		else if (value >= 30 && value < 40)
 		{
-			eval_apv = ColorName.Color359;
+			Color = ColorName.Color359;
 		}
 		else if (value >= 40 && value < 50)
 		{
-			eval_apv = ColorName.Color510;
+			Color = ColorName.Color510;
 		}
 		else if (value >= 50 && value < 60)
 		{
-			eval_apv = ColorName.Color229;
+			Color = ColorName.Color229;
 		}
 		else if (value >= 60 && value < 70)
 		{
-			eval_apv = ColorName.Color22;
+			Color = ColorName.Color22;
 		}
 		else if (value >= 70 && value < 80)
 		{
-			eval_apv = ColorName.Color261;
+			Color = ColorName.Color261;
 		}
 		else if (value >= 80 && value < 90)
 		{
-			eval_apv = ColorName.Color27;
+			Color = ColorName.Color27;
 		}
 		else if (value >= 90 && value < 100)
 		{
-			eval_apv = ColorName.Color516;
+			Color = ColorName.Color516;
 		}
 	}
 

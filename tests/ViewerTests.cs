@@ -136,12 +136,12 @@ public unsafe class ViewerTests
         };
         foreach ((int value, ColorName colour) in bands)
         {
-            Module1.eval_ae(viewer, value);
-            Assert.Equal(colour, Module1.eval_apv);
+            Module1.SetColor(viewer, value);
+            Assert.Equal(colour, Module1.Color);
         }
-        Module1.eval_ae(viewer, 100);
-        Module1.eval_ae(viewer, -1);
-        Assert.Equal(ColorName.Color516, Module1.eval_apv);
+        Module1.SetColor(viewer, 100);
+        Module1.SetColor(viewer, -1);
+        Assert.Equal(ColorName.Color516, Module1.Color);
     }
 
     [Fact]
