@@ -95,7 +95,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static eval_fd* eval_b(eval_fd* self, eval_mq* other)
+    internal static eval_fd* eval_b(eval_fd* self, List* other)
     {
         eval_a((eval_ar*)self, (eval_as*)other);
         return self;
@@ -107,19 +107,19 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static eval_fd* eval_a(eval_fd* self, eval_mq* other)
+    internal static eval_fd* eval_a(eval_fd* self, List* other)
     {
         Assign((Handle*)self, (Transient*)other);
         return self;
     }
 
     /// <summary>
-    /// The pointer from GetObject is cast to eval_mq* without any type check. The other single-argument
+    /// The pointer from GetObject is cast to List* without any type check. The other single-argument
     /// accessors that call GetObject follow the same pattern.
     /// </summary>
-    internal static eval_mq* eval_a(eval_fd* self)
+    internal static List* eval_a(eval_fd* self)
     {
-        return (eval_mq*)GetObject((Handle*)self);
+        return (List*)GetObject((Handle*)self);
     }
 
     internal static eval_fe* eval_a(eval_fe* self, eval_ff* other)
@@ -128,18 +128,18 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static eval_fg* eval_b(eval_fg* self)
+    internal static ListNode* eval_b(ListNode* self)
     {
-        return self->fg;
+        return self->Next;
     }
 
     /// <summary>
     /// Collapses the pointer test to 1 or 0 so the result can be used as a flag.
     /// </summary>
-    internal static uint eval_b(eval_e8* self)
+    internal static uint eval_b(ListIterator* self)
     {
         int num;
-        if (eval_b(self->e8) != null)
+        if (eval_b(self->Node) != null)
         {
             num = 1;
         }
@@ -542,12 +542,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Fills the caller-supplied other from the fg field of self and returns other, so the caller owns
-    /// the result storage.
+    /// Fills the caller-supplied other from the Head field of self and returns other, so the caller
+    /// owns the result storage.
     /// </summary>
-    internal static eval_e8* eval_a(eval_mq* self, eval_e8* other)
+    internal static ListIterator* eval_a(List* self, ListIterator* other)
     {
-        eval_a(other, &self->fg);
+        eval_a(other, &self->Head);
         return other;
     }
 

@@ -545,7 +545,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Forwards to CompareNotEqual, so only the leading int decides the result.
     /// </summary>
-    internal static unsafe uint NotEqual(eval_e8* left, eval_e8* right)
+    internal static unsafe uint NotEqual(ListIterator* left, ListIterator* right)
     {
         return CompareNotEqual(left, right);
     }
@@ -557,7 +557,7 @@ internal unsafe partial class Module1
     /// Only the first int of each item is compared, so items that differ only after it count as
     /// equal. The result is 1 when the ints differ and 0 otherwise, returned as uint.
     /// </summary>
-    internal static unsafe uint CompareNotEqual(eval_e8* left, eval_e8* right)
+    internal static unsafe uint CompareNotEqual(ListIterator* left, ListIterator* right)
     {
         int differs;
         uint result;
@@ -603,7 +603,7 @@ internal unsafe partial class Module1
         return result;
     }
     /// <summary>
-    /// The eval_fo comparison is delegated to aby, not to the first-int check used for eval_e8.
+    /// The eval_fo comparison is delegated to aby, not to the first-int check used for ListIterator.
     /// </summary>
     internal static unsafe uint NotEqual(eval_fo* left, eval_fo* right)
     {
@@ -750,7 +750,7 @@ internal unsafe partial class Module1
     {
         eval_a(item);
     }
-    internal static unsafe void Apply(eval_f9* item, eval_e8* value)
+    internal static unsafe void Apply(eval_f9* item, ListIterator* value)
     {
         eval_a((eval_f8*)item, value);
     }

@@ -39,12 +39,12 @@ internal struct eval_ob { internal int o5; } // o5: flags, each tested with a mo
 internal struct eval_h8 { internal double ib; }
 
 /// <summary>
-/// A list node links to the next through fg; a list (eval_mq) begins with its head node, and an
-/// iterator (eval_e8) holds the node it stands on.
+/// A list node links to the next through Next; a list begins with its head node, and an iterator
+/// holds the node it stands on.
 /// </summary>
-internal unsafe struct eval_fg { internal eval_fg* fg; }
-internal struct eval_mq { internal eval_fg fg; }
-internal unsafe struct eval_e8 { internal eval_fg* e8; }
+internal unsafe struct ListNode { internal ListNode* Next; }
+internal struct List { internal ListNode Head; }
+internal unsafe struct ListIterator { internal ListNode* Node; }
 
 // Handles: the Construct, Assign and Destroy chains of Module1.cs end in Handle.
 [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct eval_a1 { }

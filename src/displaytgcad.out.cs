@@ -770,7 +770,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Returns 1 only when the first int is exactly -16973824. Any other value gives 0.
 	/// </summary>
-	internal static uint eval_a(eval_ai* self)
+	internal static uint IsNull(eval_ai* self)
 	{
 		return (uint)((*(int*)self) == -16973824 ? 1 : 0);
 	}

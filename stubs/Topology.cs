@@ -29,11 +29,11 @@ internal unsafe struct PointArray
 }
 
 /// <summary>
-/// A list: its head node, whose fg is the first node.
+/// A list: its head node, whose Next is the first node.
 /// </summary>
 internal struct eval_f8
 {
-    internal eval_fg Head;
+    internal ListNode Head;
 }
 
 internal unsafe partial class Module1
@@ -138,12 +138,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Starts the iterator at the list's head node.
     /// </summary>
-    internal static void eval_a(eval_e8* iterator, eval_fg* head)
+    internal static void eval_a(ListIterator* iterator, ListNode* head)
     {
-        iterator->e8 = head;
+        iterator->Node = head;
     }
 
-    internal static void eval_a(eval_f8* list, eval_e8* iterator)
+    internal static void eval_a(eval_f8* list, ListIterator* iterator)
     {
         eval_a(iterator, &list->Head);
     }
@@ -153,10 +153,10 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void eval_a(eval_f8* list)
     {
-        while (list->Head.fg != null)
+        while (list->Head.Next != null)
         {
-            eval_fg* node = list->Head.fg;
-            list->Head.fg = node->fg;
+            ListNode* node = list->Head.Next;
+            list->Head.Next = node->Next;
             Free(node);
         }
     }

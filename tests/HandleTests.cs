@@ -81,13 +81,13 @@ public unsafe class HandleTests
         eval_gc empty, held, other;
         Module1.Construct(&empty);
         Assert.Equal(1u, Module1.IsNull((Handle*)&empty));
-        Assert.Equal(1u, Module1.eval_a((eval_ai*)&empty));
+        Assert.Equal(1u, Module1.IsNull((eval_ai*)&empty));
 
         eval_gd* item = (eval_gd*)Module1.eval_a(ObjectSize);
         Module1.Construct(&held);
         Module1.eval_a((eval_f2*)&held, (eval_f3*)item);
         Assert.Equal(0u, Module1.IsNull((Handle*)&held));
-        Assert.Equal(0u, Module1.eval_a((eval_ai*)&held));
+        Assert.Equal(0u, Module1.IsNull((eval_ai*)&held));
 
         Module1.Construct(&other);
         Module1.eval_a((eval_f2*)&other, (eval_f3*)Module1.eval_a(ObjectSize));

@@ -128,24 +128,24 @@ public unsafe class TopologyTests
     [Fact]
     public void ListIterationStartsAtTheHead()
     {
-        eval_fg last;
-        last.fg = null;
-        eval_mq list;
-        list.fg.fg = &last;
-        eval_e8 iterator, other;
+        ListNode last;
+        last.Next = null;
+        List list;
+        list.Head.Next = &last;
+        ListIterator iterator, other;
         Assert.True(Module1.eval_a(&list, &iterator) == &iterator);
-        Assert.True(iterator.e8 == &list.fg);
+        Assert.True(iterator.Node == &list.Head);
         Assert.Equal(1u, Module1.eval_b(&iterator));
 
-        iterator.e8 = &last;
+        iterator.Node = &last;
         Assert.Equal(0u, Module1.eval_b(&iterator));
 
         eval_f8 empty;
-        empty.Head.fg = null;
+        empty.Head.Next = null;
         Module1.Apply((eval_f9*)&empty, &other);
         Assert.Equal(0u, Module1.eval_b(&other));
         Assert.Equal(1u, Module1.NotEqual(&iterator, &other));
-        other.e8 = &last;
+        other.Node = &last;
         Assert.Equal(0u, Module1.NotEqual(&iterator, &other));
     }
 }
