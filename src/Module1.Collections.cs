@@ -1331,7 +1331,7 @@ internal unsafe partial class Module1
         }
         else
         {
-            // The double from acv is narrowed to float, which keeps about 7 significant digits.
+            // The double from GetScale is narrowed to float, which keeps about 7 significant digits.
             // For example, 123456789.0 comes back as 123456792.
             result2 = (float)GetScale(GetView(&viewer->View));
         }

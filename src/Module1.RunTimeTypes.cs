@@ -103,7 +103,7 @@ internal partial class Module1
 
 	internal static unsafe eval_hk* eval_a(eval_hk* obj, eval_hk* other)
 	{
-		// eval_a(other) is evaluated first, and its result is passed to the two-argument eval_a on
+		// GetTransient(other) is evaluated first, and its result is passed to Assign on
 		// obj. obj is returned, so the call can be used as an expression or chained. The per-type
 		// overloads below all follow this order.
 		Module1.Assign((Handle*)obj, Module1.GetTransient((Handle*)other));
@@ -892,7 +892,7 @@ internal partial class Module1
 	internal static unsafe eval_fr* eval_a(eval_fr* obj, eval_fr* other)
 	{
 		// Unlike the Handle overloads, other is forwarded directly as Shape without first
-		// passing through the one-argument eval_a.
+		// passing through GetTransient.
 		Module1.Assign((Shape*)obj, (Shape*)other);
 		return obj;
 	}
@@ -1429,8 +1429,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This two-argument eval_c is a separate overload from the one-argument eval_c(obj) it calls,
-	/// whose result is compared with kind.
+	/// This eval_c is a separate method from GetKind(obj), which it calls and whose result is
+	/// compared with kind.
 	/// </summary>
 	internal static unsafe uint eval_c(Shape* obj, ShapeKind kind)
 	{
